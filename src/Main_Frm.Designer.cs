@@ -1,0 +1,111 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Media;
+using System.Net.Http;
+using System.Windows.Forms;
+
+namespace Rubik_s_TimeR
+{
+    public partial class Main_Frm : Form
+    {
+#pragma warning disable CS0169, IDE0051 // Remova os membros particulares não utilizados
+
+        private void ControlBmpToFile(Control control, string file)
+        {
+            try
+            {
+                Bitmap bmp = new Bitmap(control.Width, control.Height);
+                control.DrawToBitmap(bmp, control.DisplayRectangle);
+                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            catch (Exception ex)
+            { ErrorLog("Error! ControlBmpToFile: ", ex.Message); }
+        }
+        private void PlaySimpleSound()
+        {
+            SoundPlayer simpleSound = new SoundPlayer(Sound);
+            simpleSound.Play();
+        }
+        private void ConfFormSizeAxesOpen()
+        {
+            Width = Properties.Settings.Default.cnf_WithForm;
+            Height = Properties.Settings.Default.cnf_HeightForm;
+            Location = new Point(
+                Properties.Settings.Default.cnf_XposForm,
+                Properties.Settings.Default.cnf_YposForm
+                );
+        }
+        private void ConfFormSizeAxesSave()
+        {
+            Properties.Settings.Default.cnf_WithForm = this.Width;
+            Properties.Settings.Default.cnf_HeightForm = this.Height;
+            Properties.Settings.Default.cnf_XposForm = this.Location.X;
+            Properties.Settings.Default.cnf_YposForm = this.Location.Y;
+            Properties.Settings.Default.Save();
+        }
+
+        private async void VerifyUPDT(string softName, int annoncE)
+        {
+            try
+            {
+                HttpClient client = new HttpClient();
+                HttpResponseMessage httpResponseMessage = await client.GetAsync(updtOnlineFile);
+                string responseBody = await httpResponseMessage.Content.ReadAsStringAsync();
+
+                if (versionNow != responseBody)
+                { AnnonceUpdate(softName); }
+                else
+                {
+                    if (annoncE == 1)
+                    { MessageBox.Show("No update available.", softName); }
+                    OpnUsers();
+                }
+            }
+            catch (Exception)
+            { OpnUsers(); }
+        }
+        private void AnnonceUpdate(string softName)
+        {
+            DialogResult dr = MessageBox.Show("Update For " + softName + " available, download now ?", "Update Available", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            try
+            {
+                if (dr == DialogResult.Yes)
+                {
+                    Process.Start(WebPageUpdate); Environment.Exit(0);
+                }
+                else { OpnUsers(); }
+            }
+            catch (Exception ex)
+            { ErrorLog("Error! AnnonceUpdate: ", ex.Message); }
+        }
+
+        private void ErrorLog(string Data, string Message)
+        {
+            using (StreamWriter sw = File.AppendText(AppStart + "Error.log"))
+            {
+                sw.WriteLine(DateTime.Now.ToString("F"));
+                sw.WriteLine("".PadRight(39, '-'));
+                sw.WriteLine("-               Main_Frm              -");
+                sw.WriteLine("".PadRight(39, '-'));
+                sw.WriteLine(Data);
+                sw.WriteLine(Message);
+                sw.WriteLine("".PadRight(39, '-'));
+            }
+            _ = MessageBox.Show(Message, "Error!");
+        }
+
+        #region Código gerado pelo Windows Form Designer
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+    }
+}
