@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(CollectionBehavior.CollectionPerAssembly)]
+
+namespace Rubik_s_TimeR.Tests
+{
+    /// <summary>
+    /// Drives the program's forms from a test: a clean start folder, reflection on the private
+    /// handlers the Designer wires, a message pump, and answers for the modal boxes they open.
+    /// </summary>
+    static class Harness
+    {
+        public static readonly string Start = Application.StartupPath + "/";
+
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
+
+        /// <summary>Removes what earlier runs wrote beside the exe and resets the shared flags.</summary>
+        public static void Clean()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) { form.Dispose(); }
+            foreach (string dir in new[] { "data", "ao", "scramble", "out" })
+            {
+                if (Directory.Exists(Start + dir)) { Directory.Delete(Start + dir, true); }
+            }
+            foreach (string file in new[] { "custom.ini", "Error.log", "tmp.ica", "tmpch.ica", "tmpli.ica" })
+            {
+                File.Delete(Start + file);
+            }
+            foreach (PropertyInfo flag in typeof(Class_Var).GetProperties(Any)) { flag.SetValue(null, null); }
+        }
+
+        /// <summary>A clean start, then the main window shown, which runs its Load.</summary>
+        public static Main_Frm NewMain()
+        {
+            Clean();
+            Main_Frm main = new Main_Frm();
+            main.Show();
+            Pump(() => Open<Users_Frm>() != null);
+            return main;
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            MethodInfo info = target.GetType().GetMethod(method, Any);
+            try { return info.Invoke(target, args.Length == 0 && info.GetParameters().Length == 2 ? new object[] { target, EventArgs.Empty } : args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        public static T Get<T>(object target, string field) => (T)target.GetType().GetField(field, Any).GetValue(target);
+
+        public static void Set(object target, string field, object value) => target.GetType().GetField(field, Any).SetValue(target, value);
+
+        public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault();
+
+        /// <summary>Runs the message loop until the condition holds, for at most ten seconds.</summary>
+        public static bool Pump(Func<bool> done, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        /// <summary>
+        /// Each time a window that is none of the given forms opens, its text is recorded and the
+        /// button whose text holds the answer is clicked, or the window closed. Dispose to stop.
+        /// </summary>
+        public static Answerer Answer(string answer, params Form[] keep) => new Answerer(answer, keep);
+
+        public sealed class Answerer : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 100 };
+            public readonly System.Collections.Generic.List<string> Seen = new System.Collections.Generic.List<string>();
+
+            public Answerer(string answer, Form[] keep)
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !keep.Contains(f) && f.Visible).ToList())
+                    {
+                        Seen.Add(string.Join(" ", Texts(form)));
+                        Button button = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+                        if (button != null) { button.PerformClick(); } else { form.Close(); }
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose() => timer.Dispose();
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> Controls(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+
+        /// <summary>The window's title and labels; Mono's message box draws its text from a field.</summary>
+        public static System.Collections.Generic.IEnumerable<string> Texts(Form form) =>
+            new[] { form.Text, form.GetType().GetField("msgbox_text", Any)?.GetValue(form) as string }
+                .Concat(Controls(form).Select(c => c.Text));
+    }
+}
