@@ -357,7 +357,7 @@ namespace Rubik_s_TimeR
                                 // The whole series is rebuilt on every row. Items are read as
                                 // integer milliseconds and plotted in whole seconds: 12345 becomes
                                 // 12 by integer division. A non-integer item throws and is logged.
-                                for (int loopData = (0); loopData < (Timeline_Lst.Items.Count - 1); loopData++)
+                                for (int loopData = (0); loopData < (Timeline_Lst.Items.Count); loopData++)
                                 {
                                     count = Convert.ToInt32(Timeline_Lst.Items[loopData].ToString());
                                     count = count / 1000;

@@ -44,6 +44,19 @@ namespace Rubik_s_TimeR.Tests
             return main;
         }
 
+        /// <summary>A new main window with the user added and picked in the Users window.</summary>
+        public static Main_Frm Login(string user)
+        {
+            Main_Frm main = NewMain();
+            Users_Frm users = Open<Users_Frm>();
+            Get<TextBox>(users, "UsersAdd_Txt").Text = user;
+            Call(users, "AddUsers_Btn_Click");
+            ListBox list = Get<ListBox>(users, "Users_Lst");
+            list.SelectedIndex = list.FindStringExact(user);
+            Call(users, "SelectUsers_Btn_Click");
+            return main;
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             MethodInfo info = target.GetType().GetMethod(method, Any);
