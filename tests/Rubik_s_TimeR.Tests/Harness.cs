@@ -84,23 +84,33 @@ namespace Rubik_s_TimeR.Tests
 
         /// <summary>
         /// Each time a window that is none of the given forms opens, its text is recorded and the
-        /// button whose text holds the answer is clicked, or the window closed. Dispose to stop.
+        /// button whose text is the answer is clicked, or the window closed. A folder dialog is
+        /// given the folder first and then its OK. Dispose to stop.
         /// </summary>
-        public static Answerer Answer(string answer, params Form[] keep) => new Answerer(answer, keep);
+        public static Answerer Answer(string answer, params Form[] keep) => new Answerer(answer, null, keep);
+
+        public static Answerer Answer(string answer, string folder, params Form[] keep) => new Answerer(answer, folder, keep);
 
         public sealed class Answerer : IDisposable
         {
             readonly Timer timer = new Timer { Interval = 100 };
             public readonly System.Collections.Generic.List<string> Seen = new System.Collections.Generic.List<string>();
 
-            public Answerer(string answer, Form[] keep)
+            public Answerer(string answer, string folder, Form[] keep)
             {
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !keep.Contains(f) && f.Visible).ToList())
                     {
                         Seen.Add(string.Join(" ", Texts(form)));
-                        Button button = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+                        Control tree = Controls(form).FirstOrDefault(c => c.GetType().Name == "FolderBrowserTreeView");
+                        if (tree != null)
+                        {
+                            object dialog = tree.GetType().GetField("parentDialog", Any).GetValue(tree);
+                            dialog.GetType().GetField("selectedPath", Any).SetValue(dialog, folder);
+                        }
+                        string wanted = tree != null ? "OK" : answer;
+                        Button button = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == wanted);
                         if (button != null) { button.PerformClick(); } else { form.Close(); }
                     }
                 };

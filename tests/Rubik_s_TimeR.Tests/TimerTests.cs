@@ -150,7 +150,9 @@ namespace Rubik_s_TimeR.Tests
             Assert.Equal("", Text(main, "BestScore_Lbl"));
             Assert.Equal("", Text(main, "UsersName_Lbl"));
             Assert.True(Get<Label>(main, "SelectAverts_Lbl").Visible);
-            Assert.NotNull(Open<Users_Frm>());
+            Users_Frm users = Open<Users_Frm>();
+            Assert.False(Get<Button>(users, "ResetData_Btn").Enabled);
+            Assert.False(Get<Button>(users, "ImportData_Btn").Enabled);
             main.Dispose();
         }
     }
