@@ -18,7 +18,8 @@ namespace Rubik_s_TimeR
             {
                 Bitmap bmp = new Bitmap(control.Width, control.Height);
                 control.DrawToBitmap(bmp, control.DisplayRectangle);
-                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (FileStream stream = File.Create(file))
+                { bmp.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg); }
             }
             catch (Exception ex)
             { ErrorLog("Error! ControlBmpToFile: ", ex.Message); }

@@ -3775,7 +3775,10 @@ namespace Rubik_s_TimeR
                 Bitmap img = new Bitmap(control.Width, control.Height);
                 control.DrawToBitmap(img, control.DisplayRectangle);
                 // The image is written as JPEG at the encoder's default quality.
-                img.Save(file, ImageFormat.Jpeg);
+                using (FileStream stream = File.Create(file))
+                {
+                    img.Save(stream, ImageFormat.Jpeg);
+                }
                 // Shows the close button again, which both callers hide before capturing.
                 CloseFrm_Btn.Visible = true;
             }

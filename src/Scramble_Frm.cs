@@ -2771,7 +2771,10 @@ namespace Rubik_s_TimeR
                 // extension.
                 Bitmap bmp = new Bitmap(control.Width, control.Height);
                 control.DrawToBitmap(bmp, control.DisplayRectangle);
-                bmp.Save(file, ImageFormat.Jpeg);
+                using (FileStream stream = File.Create(file))
+                {
+                    bmp.Save(stream, ImageFormat.Jpeg);
+                }
                 // This restores the controls callers hide before capturing. It is reached only
                 // when the save succeeded.
                 CloseFrm_Btn.Visible = true;

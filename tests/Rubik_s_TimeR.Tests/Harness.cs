@@ -57,6 +57,23 @@ namespace Rubik_s_TimeR.Tests
             return main;
         }
 
+        public static string Text(Main_Frm main, string label) => Get<Label>(main, label).Text;
+
+        public static void Press(Main_Frm main, char key) => Call(main, "Space_KeyPress", main, new KeyPressEventArgs(key));
+
+        public static void Release(Main_Frm main, Keys key) => Call(main, key == Keys.P ? "Ptouch_KeyUp" : "Space_KeyUp", main, new KeyEventArgs(key));
+
+        /// <summary>A solve as the keys make it: clear a stopped clock, arm, start, run, stop.</summary>
+        public static void Solve(Main_Frm main, int milliseconds)
+        {
+            if (Get<int>(main, "VerifyCycle") == 3) { Press(main, ' '); }
+            Press(main, ' ');
+            Release(main, Keys.Space);
+            System.Threading.Thread.Sleep(milliseconds);
+            Pump(() => false, 100);
+            Press(main, ' ');
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             MethodInfo info = target.GetType().GetMethod(method, Any);

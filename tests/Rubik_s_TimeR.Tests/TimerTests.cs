@@ -10,22 +10,6 @@ namespace Rubik_s_TimeR.Tests
 {
     public class TimerTests
     {
-        static string Text(Main_Frm main, string label) => Get<Label>(main, label).Text;
-
-        static void Press(Main_Frm main, char key) => Call(main, "Space_KeyPress", main, new KeyPressEventArgs(key));
-
-        static void Release(Main_Frm main, Keys key) => Call(main, key == Keys.P ? "Ptouch_KeyUp" : "Space_KeyUp", main, new KeyEventArgs(key));
-
-        /// <summary>A solve as the keys make it: arm, start, run for a while, stop.</summary>
-        static void Solve(Main_Frm main, int milliseconds)
-        {
-            Press(main, ' ');
-            Release(main, Keys.Space);
-            System.Threading.Thread.Sleep(milliseconds);
-            Pump(() => false, 100);
-            Press(main, ' ');
-        }
-
         [Fact]
         public void PuzzlePickShowsStatisticsOfItsTable()
         {
@@ -104,7 +88,6 @@ namespace Rubik_s_TimeR.Tests
             Call(main, "Select_3x3_Mnu_Click");
             for (int save = 1; save <= 3; save++)
             {
-                if (save > 1) { Press(main, ' '); }
                 Solve(main, 100);
                 Call(main, "SaveRecord_Mnu_Click");
                 Assert.Equal(save.ToString(), Text(main, "P3_Lbl"));
@@ -128,7 +111,7 @@ namespace Rubik_s_TimeR.Tests
         {
             Main_Frm main = Login("Bob");
             Call(main, "Select_3x3_Mnu_Click");
-            for (int save = 0; save < 7; save++) { Solve(main, 10); Call(main, "SaveRecord_Mnu_Click"); Press(main, ' '); }
+            for (int save = 0; save < 7; save++) { Solve(main, 10); Call(main, "SaveRecord_Mnu_Click"); }
             using (Answerer boxes = Answer("OK", main))
             {
                 Call(main, "FixAoCycle_Mnu_Click");
