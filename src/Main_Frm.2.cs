@@ -912,7 +912,7 @@ namespace Rubik_s_TimeR
             }
             // Passing a folder path opens the folder in the shell, because UseShellExecute
             // defaults to true on .NET Framework.
-            Process.Start(RecordsScrbl);
+            ShellOpen(RecordsScrbl);
         }
     }
 }

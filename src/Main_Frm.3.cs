@@ -557,7 +557,7 @@ namespace Rubik_s_TimeR
         private void About_Mnu_Click(object sender, EventArgs e)
         {
             // On .NET Framework, Process.Start with a URL opens it in the default browser.
-            Process.Start("https://cubetimer.example");
+            ShellOpen("https://cubetimer.example");
         }
 
         private void Custom_Menu_Click(object sender, EventArgs e)

@@ -29,6 +29,15 @@ namespace Rubik_s_TimeR
             SoundPlayer simpleSound = new SoundPlayer(Sound);
             simpleSound.Play();
         }
+        // Mono's shell execute never hands a folder or a page to xdg-open, so on Linux they go
+        // to xdg-open directly, with the program's \ paths turned round.
+        private static void ShellOpen(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            { Process.Start("xdg-open", target.Replace('\\', '/')); }
+            else
+            { Process.Start(target); }
+        }
         private void ConfFormSizeAxesOpen()
         {
             Width = Properties.Settings.Default.cnf_WithForm;
@@ -74,7 +83,7 @@ namespace Rubik_s_TimeR
             {
                 if (dr == DialogResult.Yes)
                 {
-                    Process.Start(WebPageUpdate); Environment.Exit(0);
+                    ShellOpen(WebPageUpdate); Environment.Exit(0);
                 }
                 else { OpnUsers(); }
             }

@@ -419,11 +419,7 @@ namespace Rubik_s_TimeR
 
                 if (Verify_Lst.FindStringExact(Only_move_5) == -1)
                 {
-                    // Unlike the items around it, move 5 adds its letter without counting it, so
-                    // Element stays at 0. Item 6 therefore skips its trim and the window keeps
-                    // both f4 and f5. After move 6 the window holds three letters and is trimmed
-                    // back to two before each later draw. From move 6 on, each move differs in
-                    // face letter from the two moves before it, not only from the last one.
+                    Element++;
                     Verify_Lst.Items.Add(Only_move_5);
                 }
                 else
@@ -3800,6 +3796,7 @@ namespace Rubik_s_TimeR
         private void ConfFormSizeAxesOpen()
         {
             // Places the form at the position stored by ConfFormSizeAxesSave.
+            StartPosition = FormStartPosition.Manual;
             Location = new Point(Settings.Default.cnf_scrblX4posForm,
                                         Settings.Default.cnf_scrblY4posForm);
         }

@@ -539,6 +539,7 @@ namespace Rubik_s_TimeR
                 moveseg1 = move5.Substring(0, 1);
                 if (Verify_Lst.FindStringExact(moveseg1) == -1)
                 {
+                    count++;
                     Verify_Lst.Items.Add(moveseg1);
                 }
                 else
@@ -2798,6 +2799,7 @@ namespace Rubik_s_TimeR
         {
             // The position is restored from user settings and is saved again by
             // ConfFormSizeAxesSave when the form closes.
+            StartPosition = FormStartPosition.Manual;
             Location = new Point(Properties.Settings.Default.cnf_scrblXposForm, Properties.Settings.Default.cnf_scrblYposForm);
         }
         private void ConfFormSizeAxesSave()
