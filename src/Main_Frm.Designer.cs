@@ -40,6 +40,7 @@ namespace Rubik_s_TimeR
         }
         private void ConfFormSizeAxesOpen()
         {
+            StartPosition = FormStartPosition.Manual;
             Width = Properties.Settings.Default.cnf_WithForm;
             Height = Properties.Settings.Default.cnf_HeightForm;
             Location = new Point(

@@ -109,7 +109,7 @@ namespace Rubik_s_TimeR
 
         private readonly List<string> lstao = new List<string>();
 
-        private readonly string updtOnlineFile = "https://updates.example/sft/updt/updt_rubikstimer.html";
+        private readonly string updtOnlineFile = Properties.Settings.Default.cnf_updtOnlineFile;
 
         private readonly string WebPageUpdate = "https://updates.example/product/rubiks-timer/";
 

@@ -132,6 +132,17 @@ namespace Rubik_s_TimeR.Properties
             }
         }
 
+        [ApplicationScopedSetting]
+        [DebuggerNonUserCode]
+        [DefaultSettingValue("https://updates.example/sft/updt/updt_rubikstimer.html")]
+        public string cnf_updtOnlineFile
+        {
+            get
+            {
+                return (string)this["cnf_updtOnlineFile"];
+            }
+        }
+
         private void SettingChangingEventHandler(object sender, SettingChangingEventArgs e)
         {
         }

@@ -32,6 +32,12 @@ namespace Rubik_s_TimeR.Tests
                 File.Delete(Start + file);
             }
             foreach (PropertyInfo flag in typeof(Class_Var).GetProperties(Any)) { flag.SetValue(null, null); }
+            // Sounds that find no sound card hold pool threads; the update check must not wait for one.
+            System.Threading.ThreadPool.SetMinThreads(32, 32);
+            // The update check's await resumes on this thread's message loop, as under Application.Run.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            // Nothing listens on port 1 here, so the update check fails at once and opens Users.
+            Properties.Settings.Default["cnf_updtOnlineFile"] = "http://127.0.0.1:1/sft/updt/updt_rubikstimer.html";
         }
 
         /// <summary>A clean start, then the main window shown, which runs its Load.</summary>
@@ -100,9 +106,9 @@ namespace Rubik_s_TimeR.Tests
         }
 
         /// <summary>
-        /// Each time a window that is none of the given forms opens, its text is recorded and the
-        /// button whose text is the answer is clicked, or the window closed. A folder dialog is
-        /// given the folder first and then its OK. Dispose to stop.
+        /// Each time a window opens that is none of the given forms, nor a main or Users window, its
+        /// text is recorded and the button whose text is the answer is clicked, or the window
+        /// closed. A folder dialog is given the folder first and then its OK. Dispose to stop.
         /// </summary>
         public static Answerer Answer(string answer, params Form[] keep) => new Answerer(answer, null, keep);
 
@@ -117,7 +123,7 @@ namespace Rubik_s_TimeR.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !keep.Contains(f) && f.Visible).ToList())
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !keep.Contains(f) && !(f is Main_Frm || f is Users_Frm) && f.Visible).ToList())
                     {
                         Seen.Add(string.Join(" ", Texts(form)));
                         Control tree = Controls(form).FirstOrDefault(c => c.GetType().Name == "FolderBrowserTreeView");
