@@ -8,7 +8,6 @@ namespace Rubik_s_TimeR
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
             Application.Run(new Main_Frm());
         }
     }
