@@ -91,7 +91,7 @@ namespace Rubik_s_TimeR.Tests
 
         public static void Set(object target, string field, object value) => target.GetType().GetField(field, Any).SetValue(target, value);
 
-        public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault();
+        public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault(f => !f.IsDisposed);
 
         /// <summary>Runs the message loop until the condition holds, for at most ten seconds.</summary>
         public static bool Pump(Func<bool> done, int milliseconds = 10000)
