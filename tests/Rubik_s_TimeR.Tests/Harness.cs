@@ -40,13 +40,22 @@ namespace Rubik_s_TimeR.Tests
             Properties.Settings.Default["cnf_updtOnlineFile"] = "http://127.0.0.1:1/sft/updt/updt_rubikstimer.html";
         }
 
-        /// <summary>A clean start, then the main window shown, which runs its Load.</summary>
+        /// <summary>A clean start, then the main window shown.</summary>
         public static Main_Frm NewMain()
         {
             Clean();
-            Main_Frm main = new Main_Frm();
+            return Shown(new Main_Frm());
+        }
+
+        /// <summary>
+        /// Shows a main window and waits until its Load's update check has opened the Users
+        /// window, so no check is left to finish in a later test.
+        /// </summary>
+        public static Main_Frm Shown(Main_Frm main)
+        {
+            System.Collections.Generic.List<Users_Frm> before = Application.OpenForms.OfType<Users_Frm>().ToList();
             main.Show();
-            Pump(() => Open<Users_Frm>() != null);
+            Pump(() => Application.OpenForms.OfType<Users_Frm>().Any(u => !u.IsDisposed && !before.Contains(u)));
             return main;
         }
 

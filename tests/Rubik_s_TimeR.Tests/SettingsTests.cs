@@ -20,8 +20,7 @@ namespace Rubik_s_TimeR.Tests
             Assert.Equal("Black", File.ReadAllText(Start + "custom.ini"));
             main.Dispose();
 
-            Main_Frm next = new Main_Frm();
-            next.Show();
+            Main_Frm next = Shown(new Main_Frm());
             Assert.Equal(Color.Black, Get<Panel>(next, "Stat_Pnl").BackColor);
             Scramble_Frm generator = new Scramble_Frm();
             generator.Show();
@@ -39,8 +38,7 @@ namespace Rubik_s_TimeR.Tests
             Rectangle closed = main.Bounds;
             main.Close();
 
-            Main_Frm next = new Main_Frm();
-            next.Show();
+            Main_Frm next = Shown(new Main_Frm());
             Pump(() => false, 200);
             Assert.Equal(closed, next.Bounds);
             next.Dispose();
