@@ -98,7 +98,6 @@ namespace Rubik_s_TimeR.Tests
 
         public static T Get<T>(object target, string field) => (T)target.GetType().GetField(field, Any).GetValue(target);
 
-
         public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault(f => !f.IsDisposed);
 
         /// <summary>Runs the message loop until the condition holds, for at most ten seconds.</summary>
