@@ -121,10 +121,10 @@ namespace Rubik_s_TimeR
                         }
                     }
 
-                    // The drops run on a worker thread that reads TmpUserSelect, so that field has
-                    // to be set before Start.
+                    // The drops run on a worker thread that is handed TmpUserSelect at Start, so a
+                    // second delete while it runs cannot change the name it drops.
                     SuppressData = new Thread(SupressUserData);
-                    SuppressData.Start();
+                    SuppressData.Start(TmpUserSelect);
                 }
 
             }
@@ -155,7 +155,7 @@ namespace Rubik_s_TimeR
         #endregion
 
         #region Action "
-        private void SupressUserData()
+        private void SupressUserData(object TmpUserSelect)
         {
             try
             {
@@ -243,7 +243,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
+                using FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
                 {
                     RootFolder = Environment.SpecialFolder.Desktop,
                     Description = "Select directory"
@@ -356,9 +356,9 @@ namespace Rubik_s_TimeR
             try
             {
                 string constring = "Data Source=" + D4ta + ";Version=3;";
-                var conn = new SQLiteConnection(constring);
+                using var conn = new SQLiteConnection(constring);
                 conn.Open();
-                var cmd = new SQLiteCommand(execSql, conn);
+                using var cmd = new SQLiteCommand(execSql, conn);
                 _ = cmd.ExecuteNonQuery();
                 conn.Close();
             }
