@@ -198,10 +198,8 @@ namespace Rubik_s_TimeR
                 {
                     Element++;
                     // The letter is added before the pair tests below. If a pair test then rejects
-                    // this draw, the letter and its Element count stay in the window. That face is
-                    // then also barred from the following draws until trims drop it. Because each
-                    // trim removes only one letter, the window stays one letter longer from then
-                    // on.
+                    // this draw, the last line of the loop takes the letter out of the window
+                    // again, so only the accepted move's face stays barred.
                     Verify_Lst.Items.Add(Only_move_2);
                 }
                 else
@@ -259,6 +257,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_2);
             }
 
             // Item 3
@@ -334,6 +333,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_3);
             }
 
             // Item 4
@@ -403,6 +403,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_4);
             }
 
             // Item 5
@@ -472,12 +473,11 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_5);
             }
 
             // Item 6
             string Move_item_6 = moves4x4[rand.Next(0, moves4x4.Length)];
-            // Element is 0 here after move 5, so this trim does not run and move 6 is tested
-            // against the faces of both move 4 and move 5.
             if (Element >= Verify)
             {
                 Element = 0;
@@ -543,6 +543,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_6);
             }
 
             // Item 7
@@ -612,6 +613,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_7);
             }
 
             // Item 8
@@ -681,6 +683,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_8);
             }
 
             // Item 9
@@ -750,6 +753,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_9);
             }
 
             // Item 10
@@ -819,6 +823,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_10);
             }
 
             // Item 11
@@ -888,6 +893,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_11);
             }
 
             // Item 12
@@ -966,6 +972,7 @@ namespace Rubik_s_TimeR
                     {
                         break;
                     }
+                    Verify_Lst.Items.Remove(Only_move_12);
                 }
 
                 // Item 13
@@ -1035,6 +1042,7 @@ namespace Rubik_s_TimeR
                     {
                         break;
                     }
+                    Verify_Lst.Items.Remove(Only_move_13);
                 }
 
                 // Item 14
@@ -1107,6 +1115,7 @@ namespace Rubik_s_TimeR
                     {
                         break;
                     }
+                    Verify_Lst.Items.Remove(Only_move_14);
                 }
             }
             while (Redo_item_12);
@@ -1178,6 +1187,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_15);
             }
 
             // Item 16
@@ -1247,6 +1257,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_16);
             }
 
             // Item 17
@@ -1316,6 +1327,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_17);
             }
 
             // Item 18
@@ -1385,6 +1397,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_18);
             }
 
             // Item 19
@@ -1454,6 +1467,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_19);
             }
 
             // Item 20
@@ -1525,6 +1539,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_20);
             }
 
             // Item 21
@@ -1593,6 +1608,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_21);
             }
 
             // Item 22
@@ -1662,6 +1678,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_22);
             }
 
             // Item 23
@@ -1730,6 +1747,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_23);
             }
 
             // Item 24
@@ -1798,6 +1816,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_24);
             }
 
             // Item 25
@@ -1866,6 +1885,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_25);
             }
 
             // Item 26
@@ -1934,6 +1954,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_26);
             }
 
             // Item 27
@@ -2002,6 +2023,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_27);
             }
 
             // Item 28
@@ -2070,6 +2092,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_28);
             }
 
             // Item 29
@@ -2138,6 +2161,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_29);
             }
 
             // Item 30
@@ -2206,6 +2230,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_30);
             }
 
             // Item 31
@@ -2274,6 +2299,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_31);
             }
 
             // Item 32
@@ -2342,6 +2368,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_32);
             }
 
             // Item 33
@@ -2410,6 +2437,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_33);
             }
 
             // Item 34
@@ -2478,6 +2506,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_34);
             }
 
             // Item 35
@@ -2546,6 +2575,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_35);
             }
 
             // Item 36
@@ -2614,6 +2644,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_36);
             }
 
             // Item 37
@@ -2682,6 +2713,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_37);
             }
 
             // Item 38
@@ -2750,6 +2782,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_38);
             }
 
             // Item 39
@@ -2818,6 +2851,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_39);
             }
 
             // Item 40
@@ -2886,6 +2920,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_40);
             }
 
             // Item 41
@@ -2954,6 +2989,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_41);
             }
 
             // Item 42
@@ -3022,6 +3058,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_42);
             }
 
             // Item 43
@@ -3090,6 +3127,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_43);
             }
 
             // Item 44
@@ -3159,6 +3197,7 @@ namespace Rubik_s_TimeR
                 {
                     break;
                 }
+                Verify_Lst.Items.Remove(Only_move_44);
             }
 
             // Full move
@@ -3284,7 +3323,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                FolderBrowserDialog svScor = new FolderBrowserDialog
+                using FolderBrowserDialog svScor = new FolderBrowserDialog
                 {
                     RootFolder = Environment.SpecialFolder.Desktop,
                     Description = "Select directory"
@@ -3301,7 +3340,7 @@ namespace Rubik_s_TimeR
                     svScor.Dispose();
 
                     // The close button is hidden so it does not appear in the picture.
-                    // ControlBmpToFile shows it again after the save.
+                    // ControlBmpToFile shows it again after the save, or after a failed one.
                     CloseFrm_Btn.Visible = false;
                     // The short date in the current culture has '/' replaced and the time has ':'
                     // replaced. Windows does not allow either character in a file name, and '/'
@@ -3310,8 +3349,8 @@ namespace Rubik_s_TimeR
                     // are kept as they are. Two captures in the same second get the same name.
                     string date = DateTime.Now.ToString("d").Replace("/", "_") + "_" + DateTime.Now.ToString("HH:mm:ss").Replace(":", "_");
                     string name_file_scre = date + "_" + "capt.jpg";
-                    ControlBmpToFile(Main_Pnl, dir_scre + "\\" + name_file_scre);
-                    MessageBox.Show("Picture Score save.", "Save picture");
+                    if (ControlBmpToFile(Main_Pnl, dir_scre + "\\" + name_file_scre))
+                        MessageBox.Show("Picture Score save.", "Save picture");
                 }
             }
             catch (Exception Erro)
@@ -3704,8 +3743,10 @@ namespace Rubik_s_TimeR
 
                         CloseFrm_Btn.Visible = false;
                         // The picture goes into scramble\img\ so that the relative src written
-                        // below, img\<name>, resolves from the HTML file in scramble\.
-                        ControlBmpToFile(Main_Pnl, DirSavePic + name_file_scre);
+                        // below, img\<name>, resolves from the HTML file in scramble\. A picture
+                        // that could not be written gets no entry, and the time stays unsaved.
+                        if (!ControlBmpToFile(Main_Pnl, DirSavePic + name_file_scre))
+                            return;
 
                         // Each save appends one score div and one image div. Nothing closes the
                         // document, so later saves keep adding entries after the last one.
@@ -3760,27 +3801,32 @@ namespace Rubik_s_TimeR
 
         /// <summary>
         /// Renders a control to an image file. Errors are logged here and not passed to the caller,
-        /// so the caller carries on either way.
+        /// which learns from the result whether the file was written.
         /// </summary>
-        private void ControlBmpToFile(Control control, string file)
+        private bool ControlBmpToFile(Control control, string file)
         {
             try
             {
                 // The bitmap has the control's size. DrawToBitmap renders the control and its
                 // children into it, so the image shows what the panel currently displays.
-                Bitmap img = new Bitmap(control.Width, control.Height);
+                using Bitmap img = new Bitmap(control.Width, control.Height);
                 control.DrawToBitmap(img, control.DisplayRectangle);
                 // The image is written as JPEG at the encoder's default quality.
                 using (FileStream stream = File.Create(file))
                 {
                     img.Save(stream, ImageFormat.Jpeg);
                 }
-                // Shows the close button again, which both callers hide before capturing.
-                CloseFrm_Btn.Visible = true;
+                return true;
             }
             catch (Exception err)
             {
                 ErrorLog("Error! ControlBmpToFile: ", err.Message);
+                return false;
+            }
+            finally
+            {
+                // Shows the close button again, which both callers hide before capturing.
+                CloseFrm_Btn.Visible = true;
             }
         }
 

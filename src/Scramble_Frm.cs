@@ -156,8 +156,8 @@ namespace Rubik_s_TimeR
                 {
                     count++;
                     // The letter is recorded before the pair rules run. If a rule then rejects
-                    // this candidate, its letter stays in the list and is barred for the following
-                    // draws too, until it becomes the oldest entry and is removed.
+                    // this candidate, the last line of the loop takes its letter out again, so
+                    // the list keeps only the accepted move's letter.
                     Verify_Lst.Items.Add(moveseg1);
                 }
                 else
@@ -270,12 +270,12 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 2
             string move3 = moves3x3[random.Next(0, moves3x3.Length)];
-            // count ≥ 1 means a letter was added since the last removal, so the list holds at
-            // least two entries here and index 0 exists. Only one entry is removed, however many
-            // letters the previous step added.
+            // count ≥ 1 means a letter was added since the last removal, so the list holds the
+            // letters of the last two moves here. Removing the oldest leaves move2's alone.
             if (count >= countmax)
             {
                 count = 0;
@@ -400,6 +400,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 3
             string move4 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -524,6 +525,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 4
             string move5 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -646,6 +648,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 5
             string move6 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -769,6 +772,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 6
             string move7 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -892,6 +896,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 7
             string move8 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1014,6 +1019,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 8
             string move9 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1136,6 +1142,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 9
             string move10 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1258,6 +1265,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 10
             string move11 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1380,6 +1388,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 11
             string move12 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1502,6 +1511,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 12
             string move13 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1624,6 +1634,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 13
             string move14 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1746,6 +1757,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 14
             string move15 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1868,6 +1880,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 15
             string move16 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -1990,6 +2003,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 16
             string move17 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -2113,6 +2127,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 17
             string move18 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -2235,6 +2250,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 18
             string move19 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -2357,6 +2373,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // 19
             string move20 = moves3x3[random.Next(0, moves3x3.Length)];
@@ -2480,6 +2497,7 @@ namespace Rubik_s_TimeR
                         break;
                     }
                 }
+                Verify_Lst.Items.Remove(moveseg1);
             }
             // The 20 moves are joined by single spaces, for example "R U' F2 ...", with 19
             // separators. This is the only text form of the scramble and is what the label and the
@@ -2540,7 +2558,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                FolderBrowserDialog ofd = new FolderBrowserDialog();
+                using FolderBrowserDialog ofd = new FolderBrowserDialog();
                 // The dialog result is not checked. A new dialog starts with an empty
                 // SelectedPath, so cancelling reaches the early return.
                 ofd.RootFolder = Environment.SpecialFolder.Desktop;
@@ -2563,8 +2581,10 @@ namespace Rubik_s_TimeR
                 dfInviam += "_capt.jpg";
                 // Main_Pnl holds the label, the 20 pictures and the checkbox, but not the bottom
                 // panel, so the buttons never appear in the image.
-                ControlBmpToFile(Main_Pnl, DirCapt + "\\" + dfInviam);
-                MessageBox.Show("Picture Score save.", "Save picture");
+                if (ControlBmpToFile(Main_Pnl, DirCapt + "\\" + dfInviam))
+                {
+                    MessageBox.Show("Picture Score save.", "Save picture");
+                }
             }
             catch (Exception ex)
             {
@@ -2740,8 +2760,12 @@ namespace Rubik_s_TimeR
                     dfInviam += "_capt.jpg";
                     CloseFrm_Btn.Visible = false;
                     M1_Chk.Visible = false;
-                    // The picture is written before the entry that refers to it is appended.
-                    ControlBmpToFile(Main_Pnl, DirSavePic + dfInviam);
+                    // The picture is written before the entry that refers to it is appended. A
+                    // picture that could not be written gets no entry, and the score stays unsaved.
+                    if (!ControlBmpToFile(Main_Pnl, DirSavePic + dfInviam))
+                    {
+                        return;
+                    }
                     using (StreamWriter TxtFileSave = File.AppendText(DirSave + UserSelct + "_3x3_scramble.html"))
                     {
                         TxtFileSave.WriteLine("<div class=\"score\">" + Class_Var.TimeRecord + "</div>\n");
@@ -2763,27 +2787,32 @@ namespace Rubik_s_TimeR
 
         #region Method
         // Picture Score
-        private void ControlBmpToFile(Control control, string file)
+        private bool ControlBmpToFile(Control control, string file)
         {
             try
             {
                 // The bitmap takes the control's size. DrawToBitmap renders the control with its
                 // children, and ImageFormat.Jpeg sets the encoding regardless of the file
                 // extension.
-                Bitmap bmp = new Bitmap(control.Width, control.Height);
+                using Bitmap bmp = new Bitmap(control.Width, control.Height);
                 control.DrawToBitmap(bmp, control.DisplayRectangle);
                 using (FileStream stream = File.Create(file))
                 {
                     bmp.Save(stream, ImageFormat.Jpeg);
                 }
-                // This restores the controls callers hide before capturing. It is reached only
-                // when the save succeeded.
-                CloseFrm_Btn.Visible = true;
-                M1_Chk.Visible = true;
+                return true;
             }
             catch (Exception ex)
             {
                 ErrorLog("Error! ControlBmpToFile: ", ex.Message);
+                return false;
+            }
+            finally
+            {
+                // This restores the controls callers hide before capturing, whether or not the
+                // save succeeded.
+                CloseFrm_Btn.Visible = true;
+                M1_Chk.Visible = true;
             }
         }
 

@@ -43,10 +43,12 @@ namespace Rubik_s_TimeR.Tests
             foreach (Form generator in new Form[] { new Scramble_Frm(), new Scramble4x4_Frm() })
             {
                 bool twoBack = false;
-                for (int click = 0; click < 10 && !twoBack; click++)
+                for (int click = 0; click < 10; click++)
                 {
                     string[] moves = Scramble(generator);
-                    twoBack = Enumerable.Range(5, moves.Length - 5).Any(i => moves[i][0] == moves[i - 2][0]);
+                    twoBack |= Enumerable.Range(5, moves.Length - 5).Any(i => moves[i][0] == moves[i - 2][0]);
+                    // A draw the pair rules turn away bars nothing: only the last two faces are left.
+                    Assert.Equal(moves.Skip(moves.Length - 2).Select(m => m.Substring(0, 1)), Get<ListBox>(generator, "Verify_Lst").Items.Cast<string>());
                 }
                 Assert.True(twoBack, generator.Name);
                 generator.Dispose();
@@ -78,6 +80,24 @@ namespace Rubik_s_TimeR.Tests
                 generator.Close();
             }
             main.Dispose();
+        }
+
+        [Fact]
+        public void CaptureThatFailsShowsTheErrorAndTheCloseButtonAgain()
+        {
+            Clean();
+            foreach (Form generator in new Form[] { new Scramble_Frm(), new Scramble4x4_Frm() })
+            {
+                generator.Show();
+                using (Answerer boxes = Answer("OK", Start + "out/missing", generator))
+                {
+                    Call(generator, "Capture_Btn_Click");
+                    Assert.Contains(boxes.Seen, s => s.Contains("Error!"));
+                    Assert.DoesNotContain(boxes.Seen, s => s.Contains("Picture Score save."));
+                }
+                Assert.True(Get<Button>(generator, "CloseFrm_Btn").Visible);
+                generator.Close();
+            }
         }
 
         [Fact]
