@@ -730,7 +730,7 @@ namespace Rubik_s_TimeR
                     SelectAverts_Lbl.ForeColor = Color.Red;
                     return;
                 }
-                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
+                using FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
                 {
                     RootFolder = Environment.SpecialFolder.Desktop,
                     Description = "Select directory"
@@ -750,9 +750,9 @@ namespace Rubik_s_TimeR
                 // the second, so two captures in the same second get the same name.
                 string fileName = DateTime.Now.ToString("d").Replace("/", "_") + "_" + DateTime.Now.ToString("HH:mm:ss").Replace(":", "_");
                 fileName += "_capt.jpg";
-                ControlBmpToFile(Stat_Pnl, dirDirectory + "\\" + fileName);
+                bool saved = ControlBmpToFile(Stat_Pnl, dirDirectory + "\\" + fileName);
                 MarkupPic_Lbl.Visible = false;
-                MessageBox.Show("Picture Score save.", "Save picture");
+                if (saved) { MessageBox.Show("Picture Score save.", "Save picture"); }
             }
             catch (Exception ex)
             {
@@ -776,7 +776,7 @@ namespace Rubik_s_TimeR
                     MessageBox.Show("Missing configuration file. Unable to export statistics. Reinstall software!");
                     return;
                 }
-                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
+                using FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
                 {
                     RootFolder = Environment.SpecialFolder.Desktop,
                     Description = "Select directory"
@@ -824,7 +824,7 @@ namespace Rubik_s_TimeR
                     SelectAverts_Lbl.ForeColor = Color.Red;
                     return;
                 }
-                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
+                using FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
                 {
                     RootFolder = Environment.SpecialFolder.Desktop,
                     Description = "Select directory"

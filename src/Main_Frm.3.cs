@@ -565,8 +565,8 @@ namespace Rubik_s_TimeR
             string Itm, NA;
             Itm = Convert.ToString(sender);
             // When the text has no ": ", IndexOf returns -1, so the whole string is kept.
-            // Otherwise the result starts just after the colon.
-            NA = Itm.Substring(Itm.IndexOf(": ") + 1);
+            // Otherwise the result starts after the colon and its space.
+            NA = Itm.Substring(Itm.IndexOf(": ") + 1).TrimStart();
 
             SelectColorCust(NA);
             // The chosen theme name is applied first and then saved to CustomFile, replacing

@@ -56,10 +56,14 @@ namespace Rubik_s_TimeR
 
                 Create = CubeList_Lst.Items[loopCube].ToString();
                 int takeout = value.Length;
-                // Tables are matched on the user name as a prefix. A table name shorter than the
-                // prefix yields an empty string, so it cannot match a non-empty user name.
+                // Tables are matched on the user name as a prefix, and the rest must be a puzzle
+                // that NameCubeVerif knows, so the tables of a longer name starting with this one
+                // (Bobby for Bob) stay out. A table name shorter than the prefix yields an empty
+                // string, so it cannot match a non-empty user name.
                 string READY = Create.Length >= takeout ? Create.Substring(0, takeout) : "";
-                if (READY == value)
+                CubeNameUse = "";
+                NameCubeVerif(Create);
+                if (READY == value && CubeNameUse != "")
                 {
                     // The five queries must run in this order. Step 1 sets the display name and
                     // total time, step 2 sets vcontrol, and steps 3 to 5 fill best, worst and
@@ -213,9 +217,9 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
                 connection.Open();
-                SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
+                using SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
                 sqlite_cmd.ExecuteNonQuery();
                 connection.Close();
             }
@@ -234,10 +238,10 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
                 connection.Open();
-                SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
-                SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
+                using SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
+                using SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
                 int Verif = 0;
                 while (reader.Read())
                 {
@@ -432,10 +436,10 @@ namespace Rubik_s_TimeR
 
             try
             {
-                SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
                 connection.Open();
-                SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
-                SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
+                using SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
+                using SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
 
                 while (reader.Read())
                 {
@@ -580,10 +584,10 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
                 connection.Open();
-                SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
-                SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
+                using SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
+                using SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
 
                 while (reader.Read())
                 {
@@ -662,9 +666,9 @@ namespace Rubik_s_TimeR
         /// </summary>
         private void SqliteVerifTableExist()
         {
-            SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+            using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
             connection.Open();
-            SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT name FROM sqlite_master WHERE type='table' AND name=@name", connection);
+            using SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT name FROM sqlite_master WHERE type='table' AND name=@name", connection);
             sqlite_cmd.Parameters.AddWithValue("@name", Class_Var.UserSelect + CubeSelect);
             if (sqlite_cmd.ExecuteScalar() != null)
             {
@@ -678,7 +682,7 @@ namespace Rubik_s_TimeR
 
         /// <summary>
         /// Maps a table name made of the user name plus a suffix to a display label. A suffix not
-        /// listed leaves CubeNameUse as it was, so the previous puzzle's name would be shown.
+        /// listed leaves CubeNameUse as it was; ExportAllFile empties it first to skip such a table.
         /// </summary>
         void NameCubeVerif(string CubeName)
         {

@@ -123,10 +123,14 @@ namespace Rubik_s_TimeR
                             label5.Visible = true;
                             break;
                         // The third press clears the display and the elapsed time and returns to
-                        // idle. The next press arms again.
+                        // idle, and takes Save Score back, so the cleared time cannot be saved.
+                        // The next press arms again.
                         case 3:
                             TimeDefil_Lbl.Text = "0";
                             VerifyCycle = 0;
+                            SaveRecord_Mnu.Enabled = false;
+                            SaveRecord_Mnu.ForeColor = Color.Black;
+                            label5.Visible = false;
                             TimeDefil.Reset();
                             break;
                     }
@@ -247,7 +251,7 @@ namespace Rubik_s_TimeR
                     return;
                 }
 
-                var Dirdir = new FolderBrowserDialog
+                using var Dirdir = new FolderBrowserDialog
                     { RootFolder = Environment.SpecialFolder.Desktop, Description = "Select directory" };
                 Dirdir.ShowDialog();
                 // Cancelling the dialog leaves SelectedPath empty, which ends the handler without
@@ -264,9 +268,9 @@ namespace Rubik_s_TimeR
                 Na = Na.Replace("/", "_");
                 Na = Na.Replace(":", "_");
                 Na = Na + "_capt.jpg";
-                ControlBmpToFile(panel1, dirDirectory + "\\" + Na);
+                var saved = ControlBmpToFile(panel1, dirDirectory + "\\" + Na);
                 MarkupPic_Lbl.Visible = false;
-                MessageBox.Show("Picture Score save.", "Save picture");
+                if (saved) MessageBox.Show("Picture Score save.", "Save picture");
             }
             catch (Exception error)
             {
@@ -284,7 +288,7 @@ namespace Rubik_s_TimeR
                     return;
                 }
 
-                var Dirdir = new FolderBrowserDialog
+                using var Dirdir = new FolderBrowserDialog
                     { RootFolder = Environment.SpecialFolder.Desktop, Description = "Select directory" };
                 Dirdir.ShowDialog();
                 if (string.IsNullOrEmpty(Dirdir.SelectedPath)) return;
@@ -1272,9 +1276,9 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
                 connection.Open();
-                var command = new SQLiteCommand(execSql, connection);
+                using var command = new SQLiteCommand(execSql, connection);
                 command.Parameters.AddRange(parameters);
                 command.ExecuteNonQuery();
                 connection.Close();
@@ -1293,10 +1297,10 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
                 connection.Open();
-                var command = new SQLiteCommand(execSql, connection);
-                var reader = command.ExecuteReader();
+                using var command = new SQLiteCommand(execSql, connection);
+                using var reader = command.ExecuteReader();
                 var iStep = 0;
                 while (reader.Read())
                     switch (Step)
@@ -1378,10 +1382,10 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
                 connection.Open();
-                var command = new SQLiteCommand(execSql, connection);
-                var reader = command.ExecuteReader();
+                using var command = new SQLiteCommand(execSql, connection);
+                using var reader = command.ExecuteReader();
                 var NOK = 0;
                 var iStep = 0;
                 while (reader.Read())
@@ -1518,20 +1522,22 @@ namespace Rubik_s_TimeR
             }
         }
 
-        private void ControlBmpToFile(Control control, string file)
+        private bool ControlBmpToFile(Control control, string file)
         {
             try
             {
-                var bitmap = new Bitmap(control.Width, control.Height);
+                using var bitmap = new Bitmap(control.Width, control.Height);
                 // The bitmap matches the control size, so the image holds the whole panel as
                 // drawn.
                 control.DrawToBitmap(bitmap, control.DisplayRectangle);
                 // The image is saved as JPEG whatever extension the file name has.
                 bitmap.Save(file, ImageFormat.Jpeg);
+                return true;
             }
             catch (Exception error)
             {
                 ErrorLog("Error! ControlBmpToFile: ", error.Message);
+                return false;
             }
         }
 
@@ -1545,13 +1551,13 @@ namespace Rubik_s_TimeR
 
         /// <summary>
         /// This is async void, so the form load does not wait for the network. Failures end in the
-        /// empty catch with no message.
+        /// catch with no message, which opens the users window as a check with no update does.
         /// </summary>
         private async void VerifyUPDT(string softName, int annoncE)
         {
             try
             {
-                var client = new HttpClient();
+                using var client = new HttpClient();
                 // The whole response body is compared with versionNow as it is. Any text other
                 // than exactly versionNow counts as an update.
                 var response = await (await client.GetAsync(updtOnlineFile)).Content.ReadAsStringAsync();
@@ -1568,6 +1574,7 @@ namespace Rubik_s_TimeR
             }
             catch
             {
+                OpnUsers();
             }
         }
 

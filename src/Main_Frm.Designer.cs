@@ -12,17 +12,18 @@ namespace Rubik_s_TimeR
     {
 #pragma warning disable CS0169, IDE0051 // Remova os membros particulares não utilizados
 
-        private void ControlBmpToFile(Control control, string file)
+        private bool ControlBmpToFile(Control control, string file)
         {
             try
             {
-                Bitmap bmp = new Bitmap(control.Width, control.Height);
+                using Bitmap bmp = new Bitmap(control.Width, control.Height);
                 control.DrawToBitmap(bmp, control.DisplayRectangle);
                 using (FileStream stream = File.Create(file))
                 { bmp.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg); }
+                return true;
             }
             catch (Exception ex)
-            { ErrorLog("Error! ControlBmpToFile: ", ex.Message); }
+            { ErrorLog("Error! ControlBmpToFile: ", ex.Message); return false; }
         }
         private void PlaySimpleSound()
         {
@@ -61,11 +62,11 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                HttpClient client = new HttpClient();
-                HttpResponseMessage httpResponseMessage = await client.GetAsync(updtOnlineFile);
-                string responseBody = await httpResponseMessage.Content.ReadAsStringAsync();
+                using HttpClient client = new HttpClient();
+                using HttpResponseMessage httpResponseMessage = await client.GetAsync(updtOnlineFile);
+                string responseBody = await httpResponseMessage.EnsureSuccessStatusCode().Content.ReadAsStringAsync();
 
-                if (versionNow != responseBody)
+                if (versionNow != responseBody.Trim())
                 { AnnonceUpdate(softName); }
                 else
                 {

@@ -1,3 +1,4 @@
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -48,6 +49,13 @@ namespace Rubik_s_TimeR.Tests
         public void ExportAllFileWritesACellAndRowsForEachPuzzle()
         {
             Main_Frm main = TwoPuzzles();
+            // Bobby's name starts with Bob's: his solve is not Bob's.
+            using (SQLiteConnection db = new SQLiteConnection("Data Source=" + Start + "data/rubikstimer.db;Version=3;"))
+            {
+                db.Open();
+                new SQLiteCommand("create table BobbyTroisX (cube_date TEXT, cube_heure TEXT, cube_time TEXT, cube_mili INT)", db).ExecuteNonQuery();
+                new SQLiteCommand("insert into BobbyTroisX values ('01/02/2026', '10:00:00', '00:00:09.00', 9000)", db).ExecuteNonQuery();
+            }
             using (Answerer boxes = Answer("OK", main))
             {
                 Call(main, "ExportAllFile", Folder, "all.html");
@@ -79,6 +87,12 @@ namespace Rubik_s_TimeR.Tests
             }
             byte[] jpeg = File.ReadAllBytes(Directory.GetFiles(Folder, "*_capt.jpg").Single());
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, jpeg.Take(2));
+            using (Answerer boxes = Answer("OK", Folder + "/missing", main))
+            {
+                Call(main, "CaptureScore_Mnu_Click");
+                Assert.Contains(boxes.Seen, s => s.Contains("Error!"));
+                Assert.DoesNotContain(boxes.Seen, s => s.Contains("Picture Score save."));
+            }
             main.Dispose();
         }
     }

@@ -18,6 +18,10 @@ namespace Rubik_s_TimeR.Tests
             Call(main, "Custom_Menu_Click", Get<ToolStripMenuItem>(main, "Black_Cust"), System.EventArgs.Empty);
             Assert.Equal(Color.Black, Get<Panel>(main, "Stat_Pnl").BackColor);
             Assert.Equal("Black", File.ReadAllText(Start + "custom.ini"));
+            // A control names itself "System.Windows.Forms.Button, Text: Blue": the theme follows ": ".
+            Call(main, "Custom_Menu_Click", new Button { Text = "Blue" }, System.EventArgs.Empty);
+            Assert.Equal("Blue", File.ReadAllText(Start + "custom.ini"));
+            Call(main, "Custom_Menu_Click", Get<ToolStripMenuItem>(main, "Black_Cust"), System.EventArgs.Empty);
             main.Dispose();
 
             Main_Frm next = Shown(new Main_Frm());

@@ -1,4 +1,5 @@
 using System.Data.SQLite;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -23,7 +24,10 @@ namespace Rubik_s_TimeR.Tests
                     new SQLiteCommand($"insert into BobTroisX values ('01/02/2026', '10:00:00', '00:00:{ms / 1000:00}.00', {ms})", db).ExecuteNonQuery();
                 }
             }
+            string open = OpenFiles("rubikstimer.db");
             Call(main, "Select_3x3_Mnu_Click");
+            Call(main, "SqliteVerifTableExist");
+            Assert.Equal(open, OpenFiles("rubikstimer.db"));
             Assert.Equal("00:00:10.00", Text(main, "BestScore_Lbl"));
             Assert.Equal("00:00:50.00", Text(main, "LowestScore_Lbl"));
             Assert.Equal("00:00:30.00", Text(main, "AverageScore_Lbl"));
@@ -33,6 +37,13 @@ namespace Rubik_s_TimeR.Tests
             Assert.Equal("00:00:36.66", Text(main, "Average3Last_Lbl"));
             Assert.Equal("Insufficient", Text(main, "Average12Last_Lbl"));
             main.Dispose();
+        }
+
+        /// <summary>How many of this process's open files have a name ending in the given one.</summary>
+        static string OpenFiles(string name)
+        {
+            ProcessStartInfo ls = new ProcessStartInfo("sh", $"-c \"ls -l /proc/{Process.GetCurrentProcess().Id}/fd | grep -c '{name}$'\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            return Process.Start(ls).StandardOutput.ReadToEnd().Trim();
         }
 
         [Fact]
