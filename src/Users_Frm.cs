@@ -311,7 +311,7 @@ namespace Rubik_s_TimeR
                         folderBrowserDialog = new FolderBrowserDialog { RootFolder = Environment.SpecialFolder.Desktop, Description = "Select directory" };
                         _ = folderBrowserDialog.ShowDialog();
                         if (string.IsNullOrEmpty(folderBrowserDialog.SelectedPath))
-                        { return; }
+                        { folderBrowserDialog.Dispose(); return; }
                         selectedPath = folderBrowserDialog.SelectedPath;
 
                         folderBrowserDialog.Dispose();
