@@ -317,8 +317,8 @@ namespace Rubik_s_TimeR
             // Event when form size changes
             SizeChanged += Main_Frm_SizeChange;
 
-            // form closed
-            FormClosing += Main_Frm_FormClosed;
+            // form closing
+            FormClosing += Main_Frm_FormClosing;
 
             // The title shows the assembly name followed by its four-part version.
             AssemblyName Appera = typeof(Program).Assembly.GetName();
@@ -405,7 +405,7 @@ namespace Rubik_s_TimeR
         }
 
 
-        private void Main_Frm_FormClosed(object sender, EventArgs e)
+        private void Main_Frm_FormClosing(object sender, EventArgs e)
         {
 
             ConfFormSizeAxesSave();

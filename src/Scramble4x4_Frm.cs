@@ -69,14 +69,13 @@ namespace Rubik_s_TimeR
             InitializeComponent();
             // Dragging starts from the form, Main_Pnl and the scramble label only. Presses on the
             // picture boxes, the buttons or the margins of Spanel_Pnl do not move the window.
-            MouseDown += Main_Frm_MouseDown;
-            Main_Pnl.MouseDown += Main_Frm_MouseDown;
-            Scrbl_Lbl.MouseDown += Main_Frm_MouseDown;
+            MouseDown += Scramble4x4_Frm_MouseDown;
+            Main_Pnl.MouseDown += Scramble4x4_Frm_MouseDown;
+            Scrbl_Lbl.MouseDown += Scramble4x4_Frm_MouseDown;
 
-            // The handler is attached to FormClosing despite its name, so the position is saved
-            // while the form still exists. A handler taking EventArgs can be attached to
-            // FormClosing, whose event arguments derive from it.
-            FormClosing += Scramble_Frm_FormClosed;
+            // The position is saved on FormClosing, while the form still exists. A handler taking
+            // EventArgs can be attached to FormClosing, whose event arguments derive from it.
+            FormClosing += Scramble4x4_Frm_FormClosing;
         }
 
         #region Events
@@ -117,7 +116,7 @@ namespace Rubik_s_TimeR
         /// makes Windows treat the press as one on a caption and run its normal window move. Only
         /// the left button starts a drag.
         /// </summary>
-        private void Main_Frm_MouseDown(object sender, MouseEventArgs e)
+        private void Scramble4x4_Frm_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -129,7 +128,7 @@ namespace Rubik_s_TimeR
         /// Runs on FormClosing. It sets GeneratorIsload back to "false" and stores the current
         /// Location for the next opening.
         /// </summary>
-        private void Scramble_Frm_FormClosed(object sender, EventArgs e)
+        private void Scramble4x4_Frm_FormClosing(object sender, EventArgs e)
         {
             Class_Var.GeneratorIsload = "false";
 

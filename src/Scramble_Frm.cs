@@ -56,12 +56,11 @@ namespace Rubik_s_TimeR
             // get the drag handler, because a child control receives its own mouse events and the
             // form's handler does not fire over it. The picture boxes and the bottom panel are not
             // wired.
-            MouseDown += new MouseEventHandler(Main_Frm_MouseDown);
-            Main_Pnl.MouseDown += new MouseEventHandler(Main_Frm_MouseDown);
-            Scrbl_Lbl.MouseDown += new MouseEventHandler(Main_Frm_MouseDown);
-            // Despite the name, this handler is attached to FormClosing. It runs every time the
-            // form starts closing and saves the window position.
-            FormClosing += new FormClosingEventHandler(Scramble_Frm_FormClosed);
+            MouseDown += new MouseEventHandler(Scramble_Frm_MouseDown);
+            Main_Pnl.MouseDown += new MouseEventHandler(Scramble_Frm_MouseDown);
+            Scrbl_Lbl.MouseDown += new MouseEventHandler(Scramble_Frm_MouseDown);
+            // This runs every time the form starts closing and saves the window position.
+            FormClosing += new FormClosingEventHandler(Scramble_Frm_FormClosing);
         }
         #endregion
 
@@ -91,7 +90,7 @@ namespace Rubik_s_TimeR
         }
 
         // Move Form
-        private void Main_Frm_MouseDown(Object sender, MouseEventArgs e)
+        private void Scramble_Frm_MouseDown(Object sender, MouseEventArgs e)
         {
             // Only the left button starts a drag. Other buttons do nothing here.
             if (e.Button == MouseButtons.Left)
@@ -101,8 +100,8 @@ namespace Rubik_s_TimeR
             }
         }
 
-        // Scramble Form is Closed
-        private void Scramble_Frm_FormClosed(object sender, EventArgs e)
+        // Scramble Form is Closing
+        private void Scramble_Frm_FormClosing(object sender, EventArgs e)
         {
             // The flag is stored as the string "false", matching the "true" set on load.
             Class_Var.GeneratorIsload = "false";
