@@ -35,7 +35,7 @@ namespace Rubik_s_TimeR
         /// <summary>
         /// This is the same folder as DataDir, built separately.
         /// </summary>
-        public string D4ta = Application.StartupPath + "\\data" + @"\rubikstimer.db";
+        public string DatabaseFile = Application.StartupPath + "\\data" + @"\rubikstimer.db";
         public string CubeSelect = "DeuxX";
         public Users_Frm UsersForm;
         /// <summary>
@@ -62,7 +62,7 @@ namespace Rubik_s_TimeR
         private void Main_Frm_Load(object sender, EventArgs e)
         {
             // The data folder must exist before VerifyDBexist creates the database file in it.
-            // D4ta repeats this path, so both must change together.
+            // DatabaseFile repeats this path, so both must change together.
             if (!Directory.Exists(DataDir))
             {
                 Directory.CreateDirectory(DataDir);
@@ -1250,9 +1250,9 @@ namespace Rubik_s_TimeR
             {
                 // CreateFile writes an empty database file. It needs the data folder made in
                 // Main_Frm_Load.
-                if (!File.Exists(D4ta))
+                if (!File.Exists(DatabaseFile))
                 {
-                    SQLiteConnection.CreateFile(D4ta);
+                    SQLiteConnection.CreateFile(DatabaseFile);
                 }
 
                 // IF NOT EXISTS lets this run on every puzzle selection; an existing table and its
@@ -1276,7 +1276,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                using var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using var connection = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;");
                 connection.Open();
                 using var command = new SQLiteCommand(execSql, connection);
                 command.Parameters.AddRange(parameters);
@@ -1297,7 +1297,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                using var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using var connection = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;");
                 connection.Open();
                 using var command = new SQLiteCommand(execSql, connection);
                 using var reader = command.ExecuteReader();
@@ -1382,7 +1382,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                using var connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using var connection = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;");
                 connection.Open();
                 using var command = new SQLiteCommand(execSql, connection);
                 using var reader = command.ExecuteReader();

@@ -197,9 +197,9 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                if (!File.Exists(D4ta))
+                if (!File.Exists(DatabaseFile))
                 {
-                    SQLiteConnection.CreateFile(D4ta);  //connection to CreateFile
+                    SQLiteConnection.CreateFile(DatabaseFile);  //connection to CreateFile
                 }
                 Sqlite_Cmd("create table IF NOT EXISTS " + QuoteTableName(Class_Var.UserSelect + CubeSelect) + " (cube_date TEXT, cube_heure TEXT, cube_time TEXT, cube_mili INT)");
             }
@@ -217,7 +217,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;");
                 connection.Open();
                 using SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
                 sqlite_cmd.ExecuteNonQuery();
@@ -238,7 +238,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;");
                 connection.Open();
                 using SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
                 using SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
@@ -436,7 +436,7 @@ namespace Rubik_s_TimeR
 
             try
             {
-                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;");
                 connection.Open();
                 using SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
                 using SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
@@ -584,7 +584,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+                using SQLiteConnection connection = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;");
                 connection.Open();
                 using SQLiteCommand sqlite_cmd = new SQLiteCommand(execSql, connection);
                 using SQLiteDataReader reader = sqlite_cmd.ExecuteReader();
@@ -666,7 +666,7 @@ namespace Rubik_s_TimeR
         /// </summary>
         private void SqliteVerifTableExist()
         {
-            using SQLiteConnection connection = new SQLiteConnection("Data Source=" + D4ta + ";Version=3;");
+            using SQLiteConnection connection = new SQLiteConnection("Data Source=" + DatabaseFile + ";Version=3;");
             connection.Open();
             using SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT name FROM sqlite_master WHERE type='table' AND name=@name", connection);
             sqlite_cmd.Parameters.AddWithValue("@name", Class_Var.UserSelect + CubeSelect);

@@ -36,7 +36,7 @@ namespace Rubik_s_TimeR
 
         private readonly string AppStart = Application.StartupPath + @"\";
 
-        private readonly string D4ta = Application.StartupPath + @"\data\rubikstimer.db";
+        private readonly string DatabaseFile = Application.StartupPath + @"\data\rubikstimer.db";
 
         private readonly string CustomFile = Application.StartupPath + @"\custom.ini";
 
@@ -321,9 +321,8 @@ namespace Rubik_s_TimeR
             FormClosing += Main_Frm_FormClosing;
 
             // The title shows the assembly name followed by its four-part version.
-            AssemblyName Appera = typeof(Program).Assembly.GetName();
-            Version ver = Appera.Version;
-            SoftVersion = string.Format("{0} {1}", Appera.Name, ver);
+            AssemblyName assemblyName = typeof(Program).Assembly.GetName();
+            SoftVersion = string.Format("{0} {1}", assemblyName.Name, assemblyName.Version);
             Text = SoftVersion;
         }
 

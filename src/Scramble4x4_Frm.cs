@@ -3322,21 +3322,21 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                using FolderBrowserDialog svScor = new FolderBrowserDialog
+                using FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog
                 {
                     RootFolder = Environment.SpecialFolder.Desktop,
                     Description = "Select directory"
                 };
-                svScor.ShowDialog();
+                folderBrowserDialog.ShowDialog();
 
                 // The dialog result is not read. A new dialog starts with an empty SelectedPath,
                 // so a cancelled dialog shows up here as an empty path and nothing is saved.
-                if (string.IsNullOrEmpty(svScor.SelectedPath))
+                if (string.IsNullOrEmpty(folderBrowserDialog.SelectedPath))
                     return;
                 else
                 {
-                    string dir_scre = svScor.SelectedPath;
-                    svScor.Dispose();
+                    string dir_scre = folderBrowserDialog.SelectedPath;
+                    folderBrowserDialog.Dispose();
 
                     // The close button is hidden so it does not appear in the picture.
                     // ControlBmpToFile shows it again after the save, or after a failed one.
@@ -3722,18 +3722,18 @@ namespace Rubik_s_TimeR
                             // header from conf\header-scrbl.txt, followed by the user name and the
                             // cube title. If that header file is missing, the reader throws before
                             // the HTML file exists, and the save stops at the catch below.
-                            string file_html_lv3 = "";
+                            string html_header = "";
 
                             using (StreamReader Reader = new StreamReader(AppStart + @"conf\header-scrbl.txt"))
                             {
-                                file_html_lv3 = Reader.ReadToEnd();
+                                html_header = Reader.ReadToEnd();
                             }
 
-                            using (StreamWriter w_html_lv3 = File.AppendText(DirSave + user + "_4x4_scramble.html"))
+                            using (StreamWriter w_html = File.AppendText(DirSave + user + "_4x4_scramble.html"))
                             {
-                                w_html_lv3.WriteLine(file_html_lv3 + "\n");
-                                w_html_lv3.WriteLine("<div class=\"title\"><h1>" + user + "</h1></div>\n");
-                                w_html_lv3.WriteLine("<div class=\"title\"><h3>CUBE 4 X 4</h3></div>\n");
+                                w_html.WriteLine(html_header + "\n");
+                                w_html.WriteLine("<div class=\"title\"><h1>" + user + "</h1></div>\n");
+                                w_html.WriteLine("<div class=\"title\"><h3>CUBE 4 X 4</h3></div>\n");
                             }
                         }
 
@@ -3749,10 +3749,10 @@ namespace Rubik_s_TimeR
 
                         // Each save appends one score div and one image div. Nothing closes the
                         // document, so later saves keep adding entries after the last one.
-                        using (StreamWriter w_html_lv3 = File.AppendText(DirSave + user + "_4x4_scramble.html"))
+                        using (StreamWriter w_html = File.AppendText(DirSave + user + "_4x4_scramble.html"))
                         {
-                            w_html_lv3.WriteLine("<div class=\"score\">" + Class_Var.TimeRecord + "</div>\n");
-                            w_html_lv3.WriteLine("<div><img src=\"img\\" + name_file_scre + "\"></div>\n");
+                            w_html.WriteLine("<div class=\"score\">" + Class_Var.TimeRecord + "</div>\n");
+                            w_html.WriteLine("<div><img src=\"img\\" + name_file_scre + "\"></div>\n");
                         }
 
                         // Marks this time as saved so a second click does not append it again.

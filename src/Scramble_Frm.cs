@@ -2557,18 +2557,18 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                using FolderBrowserDialog ofd = new FolderBrowserDialog();
+                using FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
                 // The dialog result is not checked. A new dialog starts with an empty
                 // SelectedPath, so cancelling reaches the early return.
-                ofd.RootFolder = Environment.SpecialFolder.Desktop;
-                ofd.Description = "Select directory";
-                ofd.ShowDialog();
-                if (String.IsNullOrEmpty(ofd.SelectedPath))
+                folderBrowserDialog.RootFolder = Environment.SpecialFolder.Desktop;
+                folderBrowserDialog.Description = "Select directory";
+                folderBrowserDialog.ShowDialog();
+                if (String.IsNullOrEmpty(folderBrowserDialog.SelectedPath))
                 {
                     return;
                 }
-                String DirCapt = ofd.SelectedPath;
-                ofd.Dispose();
+                String DirCapt = folderBrowserDialog.SelectedPath;
+                folderBrowserDialog.Dispose();
                 // File
                 CloseFrm_Btn.Visible = false;
                 M1_Chk.Visible = false;
@@ -2576,11 +2576,11 @@ namespace Rubik_s_TimeR
                 // allowed in Windows file names, so they become "_", and a time of 14:05:09
                 // becomes "14_05_09". Other date separators a culture may use are kept. Two
                 // captures within the same second get the same name.
-                String dfInviam = DateTime.Now.ToString("d").Replace("/", "_") + "_" + DateTime.Now.ToString("HH:mm:ss").Replace(":", "_");
-                dfInviam += "_capt.jpg";
+                String fileName = DateTime.Now.ToString("d").Replace("/", "_") + "_" + DateTime.Now.ToString("HH:mm:ss").Replace(":", "_");
+                fileName += "_capt.jpg";
                 // Main_Pnl holds the label, the 20 pictures and the checkbox, but not the bottom
                 // panel, so the buttons never appear in the image.
-                if (ControlBmpToFile(Main_Pnl, DirCapt + "\\" + dfInviam))
+                if (ControlBmpToFile(Main_Pnl, DirCapt + "\\" + fileName))
                 {
                     MessageBox.Show("Picture Score save.", "Save picture");
                 }
@@ -2755,20 +2755,20 @@ namespace Rubik_s_TimeR
                     // Images use the same date and time naming as the capture and go to
                     // scramble\img. The page refers to them by the relative path img\<name>, which
                     // resolves only while the HTML stays in the scramble folder.
-                    String dfInviam = DateTime.Now.ToString("d").Replace("/", "_") + "_" + DateTime.Now.ToString("HH:mm:ss").Replace(":", "_");
-                    dfInviam += "_capt.jpg";
+                    String fileName = DateTime.Now.ToString("d").Replace("/", "_") + "_" + DateTime.Now.ToString("HH:mm:ss").Replace(":", "_");
+                    fileName += "_capt.jpg";
                     CloseFrm_Btn.Visible = false;
                     M1_Chk.Visible = false;
                     // The picture is written before the entry that refers to it is appended. A
                     // picture that could not be written gets no entry, and the score stays unsaved.
-                    if (!ControlBmpToFile(Main_Pnl, DirSavePic + dfInviam))
+                    if (!ControlBmpToFile(Main_Pnl, DirSavePic + fileName))
                     {
                         return;
                     }
                     using (StreamWriter TxtFileSave = File.AppendText(DirSave + UserSelct + "_3x3_scramble.html"))
                     {
                         TxtFileSave.WriteLine("<div class=\"score\">" + Class_Var.TimeRecord + "</div>\n");
-                        TxtFileSave.WriteLine("<div><img src=\"img\\" + dfInviam + "\"></div>\n");
+                        TxtFileSave.WriteLine("<div><img src=\"img\\" + fileName + "\"></div>\n");
                     }
                     // The flag is cleared only after both writes. If an exception is thrown
                     // earlier, the flag stays as it was and the save can be tried again.

@@ -15,7 +15,7 @@ namespace Rubik_s_TimeR
         private readonly string FilesUsers = Application.StartupPath + "\\data\\users.txt";
         private Thread SuppressData;
         public string TmpUserSelect;
-        public string D4ta = Application.StartupPath + "\\data\\rubikstimer.db";
+        public string DatabaseFile = Application.StartupPath + "\\data\\rubikstimer.db";
         #region Form "
 
         public Users_Frm()
@@ -229,7 +229,7 @@ namespace Rubik_s_TimeR
                 {
                     // Removes both the database and the user list. The list box is cleared so it
                     // matches the now missing file.
-                    if (File.Exists(D4ta)) { File.Delete(D4ta); }
+                    if (File.Exists(DatabaseFile)) { File.Delete(DatabaseFile); }
                     if (File.Exists(FilesUsers)) { File.Delete(FilesUsers); }
                     Users_Lst.Items.Clear();
                     _ = Beep(400, 200);
@@ -287,7 +287,7 @@ namespace Rubik_s_TimeR
                 // Only files that exist are copied, so an export made before any user exists can
                 // leave the folder without one of the two files.
                 if (File.Exists(FilesUsers)) { File.Copy(FilesUsers, selectedPath + "\\Data_Rubiks_Timer\\users.txt"); }
-                if (File.Exists(D4ta)) { File.Copy(D4ta, selectedPath + "\\Data_Rubiks_Timer\\rubikstimer.db"); }
+                if (File.Exists(DatabaseFile)) { File.Copy(DatabaseFile, selectedPath + "\\Data_Rubiks_Timer\\rubikstimer.db"); }
 
                 _ = MessageBox.Show("The data was correctly exported.");
 
@@ -327,10 +327,10 @@ namespace Rubik_s_TimeR
                     // File.Copy without overwrite throws when the target exists, so the current
                     // files are deleted first.
                     if (File.Exists(FilesUsers)) { File.Delete(FilesUsers); }
-                    if (File.Exists(D4ta)) { File.Delete(D4ta); }
+                    if (File.Exists(DatabaseFile)) { File.Delete(DatabaseFile); }
 
                     File.Copy(selectedPath + "\\users.txt", FilesUsers);
-                    File.Copy(selectedPath + "\\rubikstimer.db", D4ta);
+                    File.Copy(selectedPath + "\\rubikstimer.db", DatabaseFile);
 
                     // Reloads the list from the imported users file.
                     LoadUsersList();
@@ -355,7 +355,7 @@ namespace Rubik_s_TimeR
         {
             try
             {
-                string constring = "Data Source=" + D4ta + ";Version=3;";
+                string constring = "Data Source=" + DatabaseFile + ";Version=3;";
                 using var conn = new SQLiteConnection(constring);
                 conn.Open();
                 using var cmd = new SQLiteCommand(execSql, conn);
