@@ -262,13 +262,13 @@ namespace Rubik_s_TimeR
                 // MarkupPic_Lbl is shown only for the capture, so the user and puzzle watermark
                 // appears in the image but not on screen.
                 MarkupPic_Lbl.Visible = true;
-                var Na = DateTime.Now.ToString("d") + "_" + DateTime.Now.ToString("HH:mm:ss");
+                var fileName = DateTime.Now.ToString("d") + "_" + DateTime.Now.ToString("HH:mm:ss");
                 // "/" and ":" are not allowed in Windows file names, so a time of "14:05:09"
                 // becomes "14_05_09".
-                Na = Na.Replace("/", "_");
-                Na = Na.Replace(":", "_");
-                Na = Na + "_capt.jpg";
-                var saved = ControlBmpToFile(panel1, dirDirectory + "\\" + Na);
+                fileName = fileName.Replace("/", "_");
+                fileName = fileName.Replace(":", "_");
+                fileName = fileName + "_capt.jpg";
+                var saved = ControlBmpToFile(panel1, dirDirectory + "\\" + fileName);
                 MarkupPic_Lbl.Visible = false;
                 if (saved) MessageBox.Show("Picture Score save.", "Save picture");
             }
@@ -294,14 +294,14 @@ namespace Rubik_s_TimeR
                 if (string.IsNullOrEmpty(Dirdir.SelectedPath)) return;
                 var dirDirectory = Dirdir.SelectedPath;
                 Dirdir.Dispose();
-                var Na = DateTime.Now.ToString("d") + "_" + DateTime.Now.ToString("HH:mm:ss");
-                Na = Na.Replace("/", "_");
-                Na = Na.Replace(":", "_");
-                Na = Na + "_" + CubeSelectAffich_Lbl.Text + ".txt";
+                var fileName = DateTime.Now.ToString("d") + "_" + DateTime.Now.ToString("HH:mm:ss");
+                fileName = fileName.Replace("/", "_");
+                fileName = fileName.Replace(":", "_");
+                fileName = fileName + "_" + CubeSelectAffich_Lbl.Text + ".txt";
                 // The export runs on its own thread so the form stays responsive while each
                 // section is appended. The folder and file name are fixed before the thread
                 // starts.
-                ExportFileDATA = new Thread(() => { ExportFile(dirDirectory, Na); });
+                ExportFileDATA = new Thread(() => { ExportFile(dirDirectory, fileName); });
                 ExportFileDATA.Start();
             }
             catch (Exception error)
@@ -1221,26 +1221,26 @@ namespace Rubik_s_TimeR
             UsersForm.Show();
         }
 
-        private void ExportFile(string dirDirectory, string Na)
+        private void ExportFile(string dirDirectory, string fileName)
         {
             // Sections are appended in call order: banner with total play time, record count,
             // best, five best, average, slowest, then every time in ascending order. All steps
             // append to the same file, so reordering the calls reorders the file.
             SqliteExport_Cmd("SELECT SUM(cube_mili) FROM " + TableName(), "SUM(cube_mili)", 0,
-                dirDirectory + "\\" + Na);
+                dirDirectory + "\\" + fileName);
             SqliteExport_Cmd("SELECT COUNT(cube_time) FROM " + TableName(), "COUNT(cube_time)", 1,
-                dirDirectory + "\\" + Na);
+                dirDirectory + "\\" + fileName);
             SqliteExport_Cmd("SELECT MIN(cube_time) FROM " + TableName(), "MIN(cube_time)", 2,
-                dirDirectory + "\\" + Na);
+                dirDirectory + "\\" + fileName);
             SqliteExport_Cmd(
                 "SELECT * FROM " + TableName() + " ORDER BY cube_time ASC LIMIT 5", "cube_time",
-                3, dirDirectory + "\\" + Na);
+                3, dirDirectory + "\\" + fileName);
             SqliteExport_Cmd("SELECT AVG(cube_mili) FROM " + TableName(), "AVG(cube_mili)", 4,
-                dirDirectory + "\\" + Na);
+                dirDirectory + "\\" + fileName);
             SqliteExport_Cmd("SELECT MAX(cube_time) FROM " + TableName(), "MAX(cube_time)", 5,
-                dirDirectory + "\\" + Na);
+                dirDirectory + "\\" + fileName);
             SqliteExport_Cmd("SELECT * FROM " + TableName() + " ORDER BY cube_time ASC",
-                "cube_time", 6, dirDirectory + "\\" + Na);
+                "cube_time", 6, dirDirectory + "\\" + fileName);
             MessageBox.Show("File saved.", "Save File");
         }
 

@@ -12,7 +12,7 @@ namespace Rubik_s_TimeR
 {
     public partial class Main_Frm : Form
     {
-        void ExportAllFile(string dirDirectory, string Na)
+        void ExportAllFile(string dirDirectory, string fileName)
         {
             string value = Class_Var.UserSelect;
             // tmp.ica and tmpch.ica are only ever appended to below, so leftovers from an earlier
@@ -33,7 +33,7 @@ namespace Rubik_s_TimeR
             }
 
             int Verif;
-            string Create;
+            string TableName;
             string Header4All;
             string Middle4All;
             string Footer4All;
@@ -45,7 +45,7 @@ namespace Rubik_s_TimeR
                 Header4All = classReader.ReadToEnd();
             }
             // AppendText adds to an existing file of the same name rather than replacing it.
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + Na))
+            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine(Header4All + "\n");
             }
@@ -54,45 +54,44 @@ namespace Rubik_s_TimeR
             for (int loopCube = (0); loopCube < (CubeList_Lst.Items.Count); loopCube++)
             {
 
-                Create = CubeList_Lst.Items[loopCube].ToString();
-                int takeout = value.Length;
+                TableName = CubeList_Lst.Items[loopCube].ToString();
                 // Tables are matched on the user name as a prefix, and the rest must be a puzzle
                 // that NameCubeVerif knows, so the tables of a longer name starting with this one
                 // (Bobby for Bob) stay out. A table name shorter than the prefix yields an empty
                 // string, so it cannot match a non-empty user name.
-                string READY = Create.Length >= takeout ? Create.Substring(0, takeout) : "";
+                string TablePrefix = TableName.Length >= value.Length ? TableName.Substring(0, value.Length) : "";
                 CubeNameUse = "";
-                NameCubeVerif(Create);
-                if (READY == value && CubeNameUse != "")
+                NameCubeVerif(TableName);
+                if (TablePrefix == value && CubeNameUse != "")
                 {
                     // The five queries must run in this order. Step 1 sets the display name and
-                    // total time, step 2 sets vcontrol, and steps 3 to 5 fill best, worst and
+                    // total time, step 2 sets RecordExist, and steps 3 to 5 fill best, worst and
                     // average before the check below reads them.
-                    SqliteExportAll_Cmd("SELECT SUM(cube_mili) FROM " + QuoteTableName(CubeList_Lst.Items[loopCube].ToString()), "SUM(cube_mili)", 1, Create);
-                    SqliteExportAll_Cmd("SELECT COUNT(cube_time) FROM " + QuoteTableName(CubeList_Lst.Items[loopCube].ToString()), "COUNT(cube_time)", 2, Create);
-                    SqliteExportAll_Cmd("SELECT MIN(cube_time) FROM " + QuoteTableName(CubeList_Lst.Items[loopCube].ToString()), "MIN(cube_time)", 3, Create);
-                    SqliteExportAll_Cmd("SELECT MAX(cube_time) FROM " + QuoteTableName(CubeList_Lst.Items[loopCube].ToString()), "MAX(cube_time)", 4, Create);
-                    SqliteExportAll_Cmd("SELECT AVG(cube_mili) FROM " + QuoteTableName(CubeList_Lst.Items[loopCube].ToString()), "AVG(cube_mili)", 5, Create);
-                    // v1 to v7 are fields that keep the previous table's values whenever a query
-                    // returns NULL. Only vcontrol, set by step 2, stops an empty table from being
-                    // written with another table's numbers.
-                    if (vcontrol == "True")
+                    SqliteExportAll_Cmd("SELECT SUM(cube_mili) FROM " + QuoteTableName(TableName), "SUM(cube_mili)", 1, TableName);
+                    SqliteExportAll_Cmd("SELECT COUNT(cube_time) FROM " + QuoteTableName(TableName), "COUNT(cube_time)", 2, TableName);
+                    SqliteExportAll_Cmd("SELECT MIN(cube_time) FROM " + QuoteTableName(TableName), "MIN(cube_time)", 3, TableName);
+                    SqliteExportAll_Cmd("SELECT MAX(cube_time) FROM " + QuoteTableName(TableName), "MAX(cube_time)", 4, TableName);
+                    SqliteExportAll_Cmd("SELECT AVG(cube_mili) FROM " + QuoteTableName(TableName), "AVG(cube_mili)", 5, TableName);
+                    // The ...Export fields keep the previous table's values whenever a query returns
+                    // NULL. Only RecordExist, set by step 2, stops an empty table from being written
+                    // with another table's numbers.
+                    if (RecordExist == "True")
                     {
                         Verif++;
-                        using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + Na))
+                        using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
                         {
                             // The record count rows go straight into the page, between header-all
                             // and middle-all. The total-time rows are buffered in tmpch.ica
                             // because they belong after middle-all.
-                            file.WriteLine("['" + v1 + "',  " + v3 + "],\n");
+                            file.WriteLine("['" + CubeNameExport + "',  " + RecordCountExport + "],\n");
                         }
                         using (System.IO.StreamWriter file = System.IO.File.AppendText(AppStart + "tmpch.ica"))
                         {
-                            file.WriteLine("['" + v1 + "',  " + v7.ToString() + "],\n");
+                            file.WriteLine("['" + CubeNameExport + "',  " + PlayMiliExport.ToString() + "],\n");
                         }
                         using (System.IO.StreamWriter file = System.IO.File.AppendText(AppStart + "tmp.ica"))
                         {
-                            file.WriteLine("<td><h2 class=\"c2\">Cube " + v1 + "</h2></br><div class=\"c3\">Play Times " + v2 + "</div></br><div class=\"c4\">Record Count " + v3 + "</div></br><div class=\"c5\">Best " + v4 + "</div></br><div class=\"c6\">Worst " + v5 + "</div></br><div class=\"c7\">Average " + v6 + "</div></td>");
+                            file.WriteLine("<td><h2 class=\"c2\">Cube " + CubeNameExport + "</h2></br><div class=\"c3\">Play Times " + PlayTimesExport + "</div></br><div class=\"c4\">Record Count " + RecordCountExport + "</div></br><div class=\"c5\">Best " + BestExport + "</div></br><div class=\"c6\">Worst " + WorstExport + "</div></br><div class=\"c7\">Average " + AverageExport + "</div></td>");
                         }
                         // Each HTML table row holds three cells. After the third cell the row is
                         // closed and a new one opened, so seven puzzles give rows of 3, 3 and 1.
@@ -115,7 +114,7 @@ namespace Rubik_s_TimeR
             {
                 Middle4All = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + Na))
+            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Middle4All);
@@ -129,7 +128,7 @@ namespace Rubik_s_TimeR
             {
                 Line01 = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + Na))
+            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Line01);
@@ -138,7 +137,7 @@ namespace Rubik_s_TimeR
             {
                 Line02 = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + Na))
+            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Line02);
@@ -147,7 +146,7 @@ namespace Rubik_s_TimeR
             {
                 Line03 = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + Na))
+            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Line03 + "\n");
@@ -159,7 +158,7 @@ namespace Rubik_s_TimeR
             string answer01 = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
                    TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
 
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + Na))
+            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 // Closes the row left open by the last cell or by the last "</tr><tr>".
                 file.WriteLine("</tr></tbody></table>\n");
@@ -172,7 +171,7 @@ namespace Rubik_s_TimeR
             {
                 Footer4All = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + Na))
+            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Footer4All);
@@ -597,48 +596,49 @@ namespace Rubik_s_TimeR
                             CubeList_Lst.Items.Add(reader[valueTable]);
                             break;
                         case 1:   /////Total time
-                            // This runs even when the sum is empty, but v1 takes CubeNameUse only
-                            // when the sum is non-empty.
+                            // This runs even when the sum is empty, but CubeNameExport takes
+                            // CubeNameUse only when the sum is non-empty.
                             NameCubeVerif(CubeName);
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
                                 TimeSpan TimesTPlay = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
                                 string answer01 = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
                                        TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
-                                v1 = CubeNameUse;
-                                v2 = answer01;
+                                CubeNameExport = CubeNameUse;
+                                PlayTimesExport = answer01;
                                 // Convert.ToInt32 throws OverflowException once the sum passes
                                 // 2,147,483,647 ms, about 24 days 20 hours. The catch below logs
-                                // it, so neither v7 nor TotalTimePlay is updated for this table.
-                                v7 = Convert.ToInt32(reader[valueTable]);
+                                // it, so neither PlayMiliExport nor TotalTimePlay is updated for
+                                // this table.
+                                PlayMiliExport = Convert.ToInt32(reader[valueTable]);
                                 TotalTimePlay += Convert.ToInt32(reader[valueTable]);
                             }
 
                             break;
                         case 2:   /////Record count
-                            // A zero or empty count sets vcontrol to "False", so the table is left
+                            // A zero or empty count sets RecordExist to "False", so the table is left
                             // out of the export and TotalRecordCount is not changed.
                             if (Convert.ToString(reader[valueTable]) != "" && Convert.ToString(reader[valueTable]) != "0")
                             {
-                                vcontrol = "True";
-                                v3 = Convert.ToString(reader[valueTable]);
+                                RecordExist = "True";
+                                RecordCountExport = Convert.ToString(reader[valueTable]);
                                 TotalRecordCount += Convert.ToInt32(reader[valueTable]);
                             }
                             else
                             {
-                                vcontrol = "False";
+                                RecordExist = "False";
                             }
                             break;
                         case 3:   /////Best
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
-                                v4 = Convert.ToString(reader[valueTable]);
+                                BestExport = Convert.ToString(reader[valueTable]);
                             }
                             break;
                         case 4:   /////Worst
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
-                                v5 = Convert.ToString(reader[valueTable]);
+                                WorstExport = Convert.ToString(reader[valueTable]);
                             }
                             break;
                         case 5:  /////average
@@ -646,7 +646,7 @@ namespace Rubik_s_TimeR
                             {
                                 TimeSpan Times = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
                                 string answer00 = string.Format("{0:00}:{1:00}:{2:00}.{3:00}", Times.Hours, Times.Minutes, Times.Seconds, Times.Milliseconds / 10);
-                                v6 = answer00;
+                                AverageExport = answer00;
                             }
                             break;
                     }

@@ -797,15 +797,15 @@ namespace Rubik_s_TimeR
                 {
                     Directory.CreateDirectory(dirDirectory + "\\Result-Rubiks-Timer");
                 }
-                string Na = DateTime.Now.ToString("d") + "_" + DateTime.Now.ToString("HH:mm:ss");
-                Na = Na.Replace("/", "_");
-                Na = Na.Replace(":", "_");
-                Na = Na + "_" + CubeSelectAffich_Lbl.Text + ".html";
+                string fileName = DateTime.Now.ToString("d") + "_" + DateTime.Now.ToString("HH:mm:ss");
+                fileName = fileName.Replace("/", "_");
+                fileName = fileName.Replace(":", "_");
+                fileName = fileName + "_" + CubeSelectAffich_Lbl.Text + ".html";
                 // The export runs on its own thread so the form stays responsive. dirDirectory and
-                // Na are captured fresh on each click.
+                // fileName are captured fresh on each click.
                 ExportFileDATA = new Thread(delegate ()
                 {
-                    ExportFile(dirDirectory, Na);
+                    ExportFile(dirDirectory, fileName);
                 });
                 ExportFileDATA.Start();
             }
@@ -844,16 +844,16 @@ namespace Rubik_s_TimeR
                 // the sums from an earlier run.
                 TotalTimePlay = 0;
                 TotalRecordCount = 0;
-                string Na = DateTime.Now.ToString("d") + "_" + DateTime.Now.ToString("HH:mm:ss");
-                Na = Na.Replace("/", "_");
-                Na = Na.Replace(":", "_");
-                Na += "_All_Cube.html";
+                string fileName = DateTime.Now.ToString("d") + "_" + DateTime.Now.ToString("HH:mm:ss");
+                fileName = fileName.Replace("/", "_");
+                fileName = fileName.Replace(":", "_");
+                fileName += "_All_Cube.html";
                 // Cleared on the UI thread before the worker starts, so the list is empty at the
                 // start of this export.
                 CubeList_Lst.Items.Clear();
                 ExportAllFileDATA = new Thread(delegate ()
                 {
-                    ExportAllFile(dirDirectory, Na);
+                    ExportAllFile(dirDirectory, fileName);
                 });
                 ExportAllFileDATA.Start();
             }

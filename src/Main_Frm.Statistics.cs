@@ -587,38 +587,38 @@ namespace Rubik_s_TimeR
 
         }
 
-        private void ExportFile(string dirDirectory, string Na)
+        private void ExportFile(string dirDirectory, string fileName)
         {
 
             string USE = Class_Var.UserSelect;
 
             // Compute [SUM]
             SqliteExport_Cmd("SELECT SUM(cube_mili) FROM " + USE + CubeSelect
-                , "SUM(cube_mili)", 0, dirDirectory + "\\Result-Rubiks-Timer\\" + Na);
+                , "SUM(cube_mili)", 0, dirDirectory + "\\Result-Rubiks-Timer\\" + fileName);
 
             //Compute [Number of execute]
             SqliteExport_Cmd("SELECT COUNT(cube_time) FROM " + USE + CubeSelect
-                , "COUNT(cube_time)", 1, dirDirectory + "\\Result-Rubiks-Timer\\" + Na);
+                , "COUNT(cube_time)", 1, dirDirectory + "\\Result-Rubiks-Timer\\" + fileName);
 
             // Pull AVG [Best of 5]
             SqliteExport_Cmd("SELECT MIN(cube_time) FROM " + USE + CubeSelect
-                , "MIN(cube_time)", 2, dirDirectory + "\\Result-Rubiks-Timer\\" + Na);
+                , "MIN(cube_time)", 2, dirDirectory + "\\Result-Rubiks-Timer\\" + fileName);
             // This query orders by cube_time with LIMIT 5 and writes to the same file as the other
             // exports, at index 3.
             SqliteExport_Cmd("SELECT * FROM " + USE + CubeSelect
-                + " ORDER BY cube_time ASC LIMIT 5", "cube_time", 3, dirDirectory + "\\Result-Rubiks-Timer\\" + Na);
+                + " ORDER BY cube_time ASC LIMIT 5", "cube_time", 3, dirDirectory + "\\Result-Rubiks-Timer\\" + fileName);
 
             // Pull AVG [AverageScore_Lbl]
             SqliteExport_Cmd("SELECT AVG(cube_mili) FROM " + USE
-                + CubeSelect, "AVG(cube_mili)", 4, dirDirectory + "\\Result-Rubiks-Timer\\" + Na);
+                + CubeSelect, "AVG(cube_mili)", 4, dirDirectory + "\\Result-Rubiks-Timer\\" + fileName);
 
             // Pull AVG [Worst score]
             SqliteExport_Cmd("SELECT MAX(cube_time) FROM " + USE + CubeSelect
-                , "MAX(cube_time)", 5, dirDirectory + "\\Result-Rubiks-Timer\\" + Na);
+                , "MAX(cube_time)", 5, dirDirectory + "\\Result-Rubiks-Timer\\" + fileName);
 
             // Pull AVG [Compel data last]
             SqliteExport_Cmd("SELECT * FROM " + USE
-                + CubeSelect + " ASC", "cube_time", 6, dirDirectory + "\\Result-Rubiks-Timer\\" + Na);
+                + CubeSelect + " ASC", "cube_time", 6, dirDirectory + "\\Result-Rubiks-Timer\\" + fileName);
 
             string FooterData = "";
             // If conf\footer.txt is missing, the read throws here, before the closing lines are
@@ -630,7 +630,7 @@ namespace Rubik_s_TimeR
 
             // AppendText adds to the end of the export file, so this block must stay after all the
             // SqliteExport_Cmd calls. It writes "</ul>", then a blank line, then the footer text.
-            using (StreamWriter FileExport = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer\\" + Na))
+            using (StreamWriter FileExport = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer\\" + fileName))
             {
                 FileExport.WriteLine("</ul>");
                 FileExport.WriteLine();

@@ -122,16 +122,16 @@ namespace Rubik_s_TimeR
         int ColorLI;
         string CubeNameUse;
         string ResultTableExist;
-        string vcontrol;
-        string v1;
-        string v2;
-        string v3;
-        string v4;
+        string RecordExist;
+        string CubeNameExport;
+        string PlayTimesExport;
+        string RecordCountExport;
+        string BestExport;
 
-        string v5;
+        string WorstExport;
 
-        string v6;
-        int v7;
+        string AverageExport;
+        int PlayMiliExport;
 
 
         int TotalTimePlay;
