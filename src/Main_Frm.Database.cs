@@ -154,7 +154,7 @@ namespace Rubik_s_TimeR
 
             // TotalTimePlay is a sum of milliseconds and the last field shows hundredths. 90061010
             // ms prints as "1d 01h 01m 01s 01ms".
-            TimeSpan TimesTPlay = TimeSpan.FromMilliseconds(Convert.ToDouble(TotalTimePlay));
+            TimeSpan TimesTPlay = TimeSpan.FromMilliseconds(TotalTimePlay);
             string answer01 = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
                    TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
 
@@ -296,9 +296,8 @@ namespace Rubik_s_TimeR
                                 TimeSpan Times = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
                                 // The format is hours:minutes:seconds.hundredths, and days are
                                 // dropped. 83456.7 ms rounds to 83457 and shows as 00:01:23.45.
-                                string answer00 = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
+                                AverageScore_Lbl.Text = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
                                                Times.Hours, Times.Minutes, Times.Seconds, Times.Milliseconds / 10);
-                                AverageScore_Lbl.Text = answer00;
                             }
                             break;
                         case 3:   //////Lowest core
@@ -602,10 +601,9 @@ namespace Rubik_s_TimeR
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
                                 TimeSpan TimesTPlay = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
-                                string answer01 = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
-                                       TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
                                 CubeNameExport = CubeNameUse;
-                                PlayTimesExport = answer01;
+                                PlayTimesExport = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
+                                       TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
                                 // Convert.ToInt32 throws OverflowException once the sum passes
                                 // 2,147,483,647 ms, about 24 days 20 hours. The catch below logs
                                 // it, so neither PlayMiliExport nor TotalTimePlay is updated for
@@ -645,8 +643,7 @@ namespace Rubik_s_TimeR
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
                                 TimeSpan Times = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
-                                string answer00 = string.Format("{0:00}:{1:00}:{2:00}.{3:00}", Times.Hours, Times.Minutes, Times.Seconds, Times.Milliseconds / 10);
-                                AverageExport = answer00;
+                                AverageExport = string.Format("{0:00}:{1:00}:{2:00}.{3:00}", Times.Hours, Times.Minutes, Times.Seconds, Times.Milliseconds / 10);
                             }
                             break;
                     }

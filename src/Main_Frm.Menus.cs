@@ -531,14 +531,12 @@ namespace Rubik_s_TimeR
 
         private void LoadAo()
         {
-            string CubeAo = Class_Var.UserSelect;
-            string CubeAoType = CubeSelect;
             // The counter file name is the user name followed directly by the puzzle key, with no
             // separator. With no file, the counters and badges keep the values they had on entry.
-            if (File.Exists(AoDir + CubeAo + CubeAoType + ".ica"))
+            if (File.Exists(AoDir + Class_Var.UserSelect + CubeSelect + ".ica"))
             {
                 lstao.Clear();
-                lstao.AddRange(File.ReadAllLines(AoDir + CubeAo + CubeAoType + ".ica"));
+                lstao.AddRange(File.ReadAllLines(AoDir + Class_Var.UserSelect + CubeSelect + ".ica"));
                 // The file needs at least four lines, each an integer, in the order 3, 5, 12, 15.
                 // Fewer lines make the indexing throw, and a non-number makes Convert.ToInt32
                 // throw.
@@ -548,10 +546,10 @@ namespace Rubik_s_TimeR
                 P15cycle = Convert.ToInt32(lstao[3]);
                 // The labels show the stored value before the bump below, so a file holding 3
                 // displays 3 while the counter becomes 4.
-                P3_Lbl.Text = lstao[0].ToString();
-                P5_Lbl.Text = lstao[1].ToString();
-                P12_Lbl.Text = lstao[2].ToString();
-                P15_Lbl.Text = lstao[3].ToString();
+                P3_Lbl.Text = lstao[0];
+                P5_Lbl.Text = lstao[1];
+                P12_Lbl.Text = lstao[2];
+                P15_Lbl.Text = lstao[3];
                 // This is the same one-shot rule as in SaveRecord_Mnu_Click. A stored value equal
                 // to the target means the badge was earned, and the bump stops the next save from
                 // matching again.
@@ -668,11 +666,9 @@ namespace Rubik_s_TimeR
             P5_Lbl.Text = Convert.ToString(P5cycle);
             P12_Lbl.Text = Convert.ToString(P12cycle);
             P15_Lbl.Text = Convert.ToString(P15cycle);
-            string CubeAo = Class_Var.UserSelect;
-            string CubeAoType = CubeSelect;
             // Each save rewrites the whole file. The four lines must stay in the order LoadAo
             // reads them.
-            using (StreamWriter outputFile = new StreamWriter(AoDir + CubeAo + CubeAoType + ".ica"))
+            using (StreamWriter outputFile = new StreamWriter(AoDir + Class_Var.UserSelect + CubeSelect + ".ica"))
             {
                 outputFile.WriteLine(P3cycle);
                 outputFile.WriteLine(P5cycle);

@@ -150,25 +150,25 @@ namespace Rubik_s_TimeR
             if (Avr5best_Lst.Items.Count == 5)
             {
                 // Convert.ToInt32 throws a FormatException if an item is not an integer string.
-                var ar1 = Convert.ToInt32(Avr5best_Lst.Items[0]);
-                var ar2 = Convert.ToInt32(Avr5best_Lst.Items[1]);
-                var ar3 = Convert.ToInt32(Avr5best_Lst.Items[2]);
-                var ar4 = Convert.ToInt32(Avr5best_Lst.Items[3]);
-                var ar5 = Convert.ToInt32(Avr5best_Lst.Items[4]);
-
-                var intArray = new int[] { ar1, ar2, ar3, ar4, ar5};
+                var intArray = new int[]
+                {
+                    Convert.ToInt32(Avr5best_Lst.Items[0]),
+                    Convert.ToInt32(Avr5best_Lst.Items[1]),
+                    Convert.ToInt32(Avr5best_Lst.Items[2]),
+                    Convert.ToInt32(Avr5best_Lst.Items[3]),
+                    Convert.ToInt32(Avr5best_Lst.Items[4])
+                };
 
                 // Averaging ints gives a double, so no rounding happens here. For example, 10000
                 // and 10001 average to 10000.5.
-                var averagaB = intArray.AsQueryable().Average();
+                var average = intArray.Average();
 
-                var spanAvrAsBest = TimeSpan.FromMilliseconds(Convert.ToDouble(averagaB));
+                var spanAvrAsBest = TimeSpan.FromMilliseconds(average);
                 // Output is hours:minutes:seconds.centiseconds. The milliseconds are divided by 10
                 // with integer division, which truncates: 75432 ms shows as 00:01:15.43. Days are
                 // not printed, so a span of 24 hours or more loses its whole days.
-                string MoyenneAvrBest = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
-                    spanAvrAsBest.Hours, spanAvrAsBest.Minutes, spanAvrAsBest.Seconds, (spanAvrAsBest.Milliseconds / 10));
-                Average5Score_Lbl.Text = MoyenneAvrBest;
+                Average5Score_Lbl.Text = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
+                    spanAvrAsBest.Hours, spanAvrAsBest.Minutes, spanAvrAsBest.Seconds, spanAvrAsBest.Milliseconds / 10);
             }
             else
             {
@@ -179,18 +179,18 @@ namespace Rubik_s_TimeR
 
             if (Avr3last_Lst.Items.Count == 3)
             {
-                var A1 = Convert.ToInt32(Avr3last_Lst.Items[0]);
-                var A2 = Convert.ToInt32(Avr3last_Lst.Items[1]);
-                var A3 = Convert.ToInt32(Avr3last_Lst.Items[2]);
+                var intArray = new int[]
+                {
+                    Convert.ToInt32(Avr3last_Lst.Items[0]),
+                    Convert.ToInt32(Avr3last_Lst.Items[1]),
+                    Convert.ToInt32(Avr3last_Lst.Items[2])
+                };
 
-                var intArray = new int[] { A1, A2, A3 };
+                var average = intArray.Average();
 
-                var average = intArray.AsQueryable().Average();
-
-                var spanAvrLast = TimeSpan.FromMilliseconds(Convert.ToDouble(average));
-                string MoyenneAvrLast = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
-                    spanAvrLast.Hours, spanAvrLast.Minutes, spanAvrLast.Seconds, (spanAvrLast.Milliseconds / 10));
-                Average3Last_Lbl.Text = MoyenneAvrLast;
+                var spanAvrLast = TimeSpan.FromMilliseconds(average);
+                Average3Last_Lbl.Text = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
+                    spanAvrLast.Hours, spanAvrLast.Minutes, spanAvrLast.Seconds, spanAvrLast.Milliseconds / 10);
             }
             else
             {
@@ -201,20 +201,20 @@ namespace Rubik_s_TimeR
 
             if (Avr5last_Lst.Items.Count == 5)
             {
-                var M1 = Convert.ToInt32(Avr5last_Lst.Items[0]);
-                var M2 = Convert.ToInt32(Avr5last_Lst.Items[1]);
-                var M3 = Convert.ToInt32(Avr5last_Lst.Items[2]);
-                var M4 = Convert.ToInt32(Avr5last_Lst.Items[3]);
-                var M5 = Convert.ToInt32(Avr5last_Lst.Items[4]);
+                var intArray = new int[]
+                {
+                    Convert.ToInt32(Avr5last_Lst.Items[0]),
+                    Convert.ToInt32(Avr5last_Lst.Items[1]),
+                    Convert.ToInt32(Avr5last_Lst.Items[2]),
+                    Convert.ToInt32(Avr5last_Lst.Items[3]),
+                    Convert.ToInt32(Avr5last_Lst.Items[4])
+                };
 
-                var intArray = new int[] { M1, M2, M3, M4, M5 };
+                var average = intArray.Average();
 
-                var average = intArray.AsQueryable().Average();
-
-                var spanAvrLast = TimeSpan.FromMilliseconds(Convert.ToDouble(average));
-                string MoyenneAvrLast = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
-                    spanAvrLast.Hours, spanAvrLast.Minutes, spanAvrLast.Seconds, (spanAvrLast.Milliseconds / 10));
-                Average5Last_Lbl.Text = MoyenneAvrLast;
+                var spanAvrLast = TimeSpan.FromMilliseconds(average);
+                Average5Last_Lbl.Text = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
+                    spanAvrLast.Hours, spanAvrLast.Minutes, spanAvrLast.Seconds, spanAvrLast.Milliseconds / 10);
             }
             else
             {
@@ -226,28 +226,27 @@ namespace Rubik_s_TimeR
 
             if (Avr12last_Lst.Items.Count == 12)
             {
-                var M1 = Convert.ToInt32(Avr12last_Lst.Items[0]);
-                var M2 = Convert.ToInt32(Avr12last_Lst.Items[1]);
-                var M3 = Convert.ToInt32(Avr12last_Lst.Items[2]);
-                var M4 = Convert.ToInt32(Avr12last_Lst.Items[3]);
-                var M5 = Convert.ToInt32(Avr12last_Lst.Items[4]);
-                var M6 = Convert.ToInt32(Avr12last_Lst.Items[5]);
-                var M7 = Convert.ToInt32(Avr12last_Lst.Items[6]);
-                var M8 = Convert.ToInt32(Avr12last_Lst.Items[7]);
-                var M9 = Convert.ToInt32(Avr12last_Lst.Items[8]);
-                var M10 = Convert.ToInt32(Avr12last_Lst.Items[9]);
-                var M11 = Convert.ToInt32(Avr12last_Lst.Items[10]);
-                var M12 = Convert.ToInt32(Avr12last_Lst.Items[11]);
+                var intArray = new int[]
+                {
+                    Convert.ToInt32(Avr12last_Lst.Items[0]),
+                    Convert.ToInt32(Avr12last_Lst.Items[1]),
+                    Convert.ToInt32(Avr12last_Lst.Items[2]),
+                    Convert.ToInt32(Avr12last_Lst.Items[3]),
+                    Convert.ToInt32(Avr12last_Lst.Items[4]),
+                    Convert.ToInt32(Avr12last_Lst.Items[5]),
+                    Convert.ToInt32(Avr12last_Lst.Items[6]),
+                    Convert.ToInt32(Avr12last_Lst.Items[7]),
+                    Convert.ToInt32(Avr12last_Lst.Items[8]),
+                    Convert.ToInt32(Avr12last_Lst.Items[9]),
+                    Convert.ToInt32(Avr12last_Lst.Items[10]),
+                    Convert.ToInt32(Avr12last_Lst.Items[11])
+                };
 
+                var average = intArray.Average();
 
-                var intArray = new int[] { M1, M2, M3, M4, M5, M6, M7, M8, M9, M10, M11, M12 };
-
-                var average = intArray.AsQueryable().Average();
-
-                var spanAvrLast = TimeSpan.FromMilliseconds(Convert.ToDouble(average));
-                string MoyenneAvrLast = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
-                    spanAvrLast.Hours, spanAvrLast.Minutes, spanAvrLast.Seconds, (spanAvrLast.Milliseconds / 10));
-                Average12Last_Lbl.Text = MoyenneAvrLast;
+                var spanAvrLast = TimeSpan.FromMilliseconds(average);
+                Average12Last_Lbl.Text = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
+                    spanAvrLast.Hours, spanAvrLast.Minutes, spanAvrLast.Seconds, spanAvrLast.Milliseconds / 10);
             }
             else
             {
@@ -258,30 +257,30 @@ namespace Rubik_s_TimeR
 
             if (Avr15last_Lst.Items.Count == 15)
             {
-                var M1 = Convert.ToInt32(Avr15last_Lst.Items[0]);
-                var M2 = Convert.ToInt32(Avr15last_Lst.Items[1]);
-                var M3 = Convert.ToInt32(Avr15last_Lst.Items[2]);
-                var M4 = Convert.ToInt32(Avr15last_Lst.Items[3]);
-                var M5 = Convert.ToInt32(Avr15last_Lst.Items[4]);
-                var M6 = Convert.ToInt32(Avr15last_Lst.Items[5]);
-                var M7 = Convert.ToInt32(Avr15last_Lst.Items[6]);
-                var M8 = Convert.ToInt32(Avr15last_Lst.Items[7]);
-                var M9 = Convert.ToInt32(Avr15last_Lst.Items[8]);
-                var M10 = Convert.ToInt32(Avr15last_Lst.Items[9]);
-                var M11 = Convert.ToInt32(Avr15last_Lst.Items[10]);
-                var M12 = Convert.ToInt32(Avr15last_Lst.Items[11]);
-                var M13 = Convert.ToInt32(Avr15last_Lst.Items[12]);
-                var M14 = Convert.ToInt32(Avr15last_Lst.Items[13]);
-                var M15 = Convert.ToInt32(Avr15last_Lst.Items[14]);
+                var intArray = new int[]
+                {
+                    Convert.ToInt32(Avr15last_Lst.Items[0]),
+                    Convert.ToInt32(Avr15last_Lst.Items[1]),
+                    Convert.ToInt32(Avr15last_Lst.Items[2]),
+                    Convert.ToInt32(Avr15last_Lst.Items[3]),
+                    Convert.ToInt32(Avr15last_Lst.Items[4]),
+                    Convert.ToInt32(Avr15last_Lst.Items[5]),
+                    Convert.ToInt32(Avr15last_Lst.Items[6]),
+                    Convert.ToInt32(Avr15last_Lst.Items[7]),
+                    Convert.ToInt32(Avr15last_Lst.Items[8]),
+                    Convert.ToInt32(Avr15last_Lst.Items[9]),
+                    Convert.ToInt32(Avr15last_Lst.Items[10]),
+                    Convert.ToInt32(Avr15last_Lst.Items[11]),
+                    Convert.ToInt32(Avr15last_Lst.Items[12]),
+                    Convert.ToInt32(Avr15last_Lst.Items[13]),
+                    Convert.ToInt32(Avr15last_Lst.Items[14])
+                };
 
-                var intArray = new int[] { M1, M2, M3, M4, M5, M6, M7, M8, M9, M10, M11, M12, M13, M14, M15 };
+                var average = intArray.Average();
 
-                var average = intArray.AsQueryable().Average();
-
-                var spanAvrLast = TimeSpan.FromMilliseconds(Convert.ToDouble(average));
-                string MoyenneAvrLast = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
-                    spanAvrLast.Hours, spanAvrLast.Minutes, spanAvrLast.Seconds, (spanAvrLast.Milliseconds / 10));
-                Average15Last_Lbl.Text = MoyenneAvrLast;
+                var spanAvrLast = TimeSpan.FromMilliseconds(average);
+                Average15Last_Lbl.Text = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
+                    spanAvrLast.Hours, spanAvrLast.Minutes, spanAvrLast.Seconds, spanAvrLast.Milliseconds / 10);
             }
             else
             {
@@ -396,12 +395,10 @@ namespace Rubik_s_TimeR
                 P15_Lbl.Text = Convert.ToString(P15cycle);
 
 
-                string USE = Class_Var.UserSelect;
-                string CUB = CubeSelect;
                 // The file name is AoDir plus the user plus the cube plus ".ica". Any existing
                 // file with that name is overwritten, and the four values are written one per line
                 // in the order 3, 5, 12, 15.
-                using (StreamWriter FileExport = new StreamWriter(AoDir + USE + CUB + ".ica"))
+                using (StreamWriter FileExport = new StreamWriter(AoDir + Class_Var.UserSelect + CubeSelect + ".ica"))
                 {
                     FileExport.WriteLine(P3cycle);
                     FileExport.WriteLine(P5cycle);
