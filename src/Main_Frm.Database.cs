@@ -40,18 +40,18 @@ namespace Rubik_s_TimeR
 
             SqliteExportAll_Cmd("SELECT name FROM sqlite_master WHERE type='table'", "name", 0, "");
 
-            using (System.IO.StreamReader classReader = new System.IO.StreamReader(AppStart + "conf\\header-all.txt"))
+            using (StreamReader classReader = new StreamReader(AppStart + "conf\\header-all.txt"))
             {
                 Header4All = classReader.ReadToEnd();
             }
             // AppendText adds to an existing file of the same name rather than replacing it.
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
+            using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine(Header4All + "\n");
             }
 
             Verif = 0;
-            for (int loopCube = (0); loopCube < (CubeList_Lst.Items.Count); loopCube++)
+            for (int loopCube = 0; loopCube < CubeList_Lst.Items.Count; loopCube++)
             {
 
                 TableName = CubeList_Lst.Items[loopCube].ToString();
@@ -78,18 +78,18 @@ namespace Rubik_s_TimeR
                     if (RecordExist == "True")
                     {
                         Verif++;
-                        using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
+                        using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
                         {
                             // The record count rows go straight into the page, between header-all
                             // and middle-all. The total-time rows are buffered in tmpch.ica
                             // because they belong after middle-all.
                             file.WriteLine("['" + CubeNameExport + "',  " + RecordCountExport + "],\n");
                         }
-                        using (System.IO.StreamWriter file = System.IO.File.AppendText(AppStart + "tmpch.ica"))
+                        using (StreamWriter file = File.AppendText(AppStart + "tmpch.ica"))
                         {
                             file.WriteLine("['" + CubeNameExport + "',  " + PlayMiliExport.ToString() + "],\n");
                         }
-                        using (System.IO.StreamWriter file = System.IO.File.AppendText(AppStart + "tmp.ica"))
+                        using (StreamWriter file = File.AppendText(AppStart + "tmp.ica"))
                         {
                             file.WriteLine("<td><h2 class=\"c2\">Cube " + CubeNameExport + "</h2></br><div class=\"c3\">Play Times " + PlayTimesExport + "</div></br><div class=\"c4\">Record Count " + RecordCountExport + "</div></br><div class=\"c5\">Best " + BestExport + "</div></br><div class=\"c6\">Worst " + WorstExport + "</div></br><div class=\"c7\">Average " + AverageExport + "</div></td>");
                         }
@@ -98,7 +98,7 @@ namespace Rubik_s_TimeR
                         if (Verif >= 3)
                         {
                             Verif = 0;
-                            using (System.IO.StreamWriter file = System.IO.File.AppendText(AppStart + "tmp.ica"))
+                            using (StreamWriter file = File.AppendText(AppStart + "tmp.ica"))
                             {
                                 file.WriteLine("</tr><tr>");
                             }
@@ -110,11 +110,11 @@ namespace Rubik_s_TimeR
             // The page is built as: header-all, count rows, middle-all, total-time rows from
             // tmpch.ica, middle-all1, then the cells from tmp.ica. The templates must expect this
             // order.
-            using (System.IO.StreamReader classReader = new System.IO.StreamReader(AppStart + "conf\\middle-all.txt"))
+            using (StreamReader classReader = new StreamReader(AppStart + "conf\\middle-all.txt"))
             {
                 Middle4All = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
+            using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Middle4All);
@@ -124,29 +124,29 @@ namespace Rubik_s_TimeR
             string Line02;
             string Line03;
 
-            using (System.IO.StreamReader classReader = new System.IO.StreamReader(AppStart + "tmpch.ica"))
+            using (StreamReader classReader = new StreamReader(AppStart + "tmpch.ica"))
             {
                 Line01 = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
+            using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Line01);
             }
-            using (System.IO.StreamReader classReader = new System.IO.StreamReader(AppStart + "conf\\middle-all1.txt"))
+            using (StreamReader classReader = new StreamReader(AppStart + "conf\\middle-all1.txt"))
             {
                 Line02 = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
+            using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Line02);
             }
-            using (System.IO.StreamReader classReader = new System.IO.StreamReader(AppStart + "tmp.ica"))
+            using (StreamReader classReader = new StreamReader(AppStart + "tmp.ica"))
             {
                 Line03 = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
+            using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Line03 + "\n");
@@ -158,7 +158,7 @@ namespace Rubik_s_TimeR
             string answer01 = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
                    TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
 
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
+            using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 // Closes the row left open by the last cell or by the last "</tr><tr>".
                 file.WriteLine("</tr></tbody></table>\n");
@@ -167,11 +167,11 @@ namespace Rubik_s_TimeR
                 file.WriteLine("<h3 class=\"c10\">Total Record Count " + TotalRecordCount.ToString() + "</h3></br>\n");
             }
 
-            using (System.IO.StreamReader classReader = new System.IO.StreamReader(AppStart + "conf\\footer-all.txt"))
+            using (StreamReader classReader = new StreamReader(AppStart + "conf\\footer-all.txt"))
             {
                 Footer4All = classReader.ReadToEnd();
             }
-            using (System.IO.StreamWriter file = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
+            using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
                 file.WriteLine(Footer4All);
@@ -266,9 +266,7 @@ namespace Rubik_s_TimeR
                                 LowestScore_Lbl.Text = "No Data";
                                 LastScore_Lbl.Text = "No Data";
                                 Date5Best_Lbl.Text = "No Data";
-                                Date5Best_Lbl.Text = "No Data";
                                 tTp.SetToolTip(this.BestScore5_Lbl, "No Data");
-                                Date5Best_Lbl.Text = "No Data";
                                 Data_Chart.Visible = false;
                                 ChartData = "False";
                             }
@@ -359,7 +357,7 @@ namespace Rubik_s_TimeR
                                 // The whole series is rebuilt on every row. Items are read as
                                 // integer milliseconds and plotted in whole seconds: 12345 becomes
                                 // 12 by integer division. A non-integer item throws and is logged.
-                                for (int loopData = (0); loopData < (Timeline_Lst.Items.Count); loopData++)
+                                for (int loopData = 0; loopData < Timeline_Lst.Items.Count; loopData++)
                                 {
                                     count = Convert.ToInt32(Timeline_Lst.Items[loopData].ToString());
                                     count = count / 1000;
@@ -447,11 +445,11 @@ namespace Rubik_s_TimeR
                             string Header;
                             // The header is written for each row of this query, even when the
                             // total below is empty.
-                            using (System.IO.StreamReader classReader = new System.IO.StreamReader(AppStart + "conf\\header.txt"))
+                            using (StreamReader classReader = new StreamReader(AppStart + "conf\\header.txt"))
                             {
                                 Header = classReader.ReadToEnd();
                             }
-                            using (System.IO.StreamWriter file = System.IO.File.AppendText(DirSaveFile))
+                            using (StreamWriter file = File.AppendText(DirSaveFile))
                             {
                                 file.WriteLine(Header + "\n");
                             }
@@ -461,7 +459,7 @@ namespace Rubik_s_TimeR
                                 TimeSpan TimesTPlay = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
                                 string answer01 = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
                                        TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
-                                using (System.IO.StreamWriter file = System.IO.File.AppendText(DirSaveFile))
+                                using (StreamWriter file = File.AppendText(DirSaveFile))
                                 {
                                     file.WriteLine("<h2>CUBE " + CubeSelectAffich_Lbl.Text + " Player " + Class_Var.UserSelect + "</h2>\n");
                                     file.WriteLine("<p class=\"play-time\">Play Times <b>" + answer01 + "</b></p>"); //mili to h..
@@ -471,20 +469,20 @@ namespace Rubik_s_TimeR
                         case 1:   /////Record count
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
-                                using (System.IO.StreamWriter file = System.IO.File.AppendText(DirSaveFile)) { file.WriteLine("<p class=\"record-count\">Record count <b>" + reader[valueTable] + "</b></p>\n"); }
+                                using (StreamWriter file = File.AppendText(DirSaveFile)) { file.WriteLine("<p class=\"record-count\">Record count <b>" + reader[valueTable] + "</b></p>\n"); }
                             }
                             break;
                         case 2:   /////Best
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
-                                using (System.IO.StreamWriter file = System.IO.File.AppendText(DirSaveFile)) { file.WriteLine("<p class=\"best-score\">Best <b>" + reader[valueTable] + "</b></p>\n"); }
+                                using (StreamWriter file = File.AppendText(DirSaveFile)) { file.WriteLine("<p class=\"best-score\">Best <b>" + reader[valueTable] + "</b></p>\n"); }
 
                             }
                             break;
                         case 3:   /////Best time
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
-                                using (System.IO.StreamWriter file = System.IO.File.AppendText(DirSaveFile))
+                                using (StreamWriter file = File.AppendText(DirSaveFile))
                                 {
                                     // Verif5BestTime is a field. The heading and "<ul>" are
                                     // written only on the first row, so it must be reset to 0
@@ -505,7 +503,7 @@ namespace Rubik_s_TimeR
                                 TimeSpan Times = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
                                 string answer00 = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
                                                Times.Hours, Times.Minutes, Times.Seconds, Times.Milliseconds / 10);
-                                using (System.IO.StreamWriter file = System.IO.File.AppendText(DirSaveFile))
+                                using (StreamWriter file = File.AppendText(DirSaveFile))
                                 {
                                     // Closes the list opened by step 3, so this step has to follow
                                     // step 3.
@@ -518,7 +516,7 @@ namespace Rubik_s_TimeR
                         case 5:   /////Worst
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
-                                using (System.IO.StreamWriter file = System.IO.File.AppendText(DirSaveFile)) { file.WriteLine("<p class=\"lowest-score\">Worst <b>" + reader[valueTable] + "</b></p>\n"); }
+                                using (StreamWriter file = File.AppendText(DirSaveFile)) { file.WriteLine("<p class=\"lowest-score\">Worst <b>" + reader[valueTable] + "</b></p>\n"); }
                             }
                             break;
                         case 6:   /////All timer
@@ -533,7 +531,7 @@ namespace Rubik_s_TimeR
                                 }
                                 List<string> lines = new List<string>();
                                 lines.AddRange(File.ReadAllLines(AppStart + "tmpli.ica"));
-                                using (System.IO.StreamWriter file = System.IO.File.AppendText(DirSaveFile))
+                                using (StreamWriter file = File.AppendText(DirSaveFile))
                                 {
                                     if (VerifAllTime == 0)
                                     {
@@ -939,8 +937,7 @@ namespace Rubik_s_TimeR
         void LevelPlayer()
         {
             string value = Class_Var.UserSelect;
-            int Level;
-            Level = Convert.ToInt32(CountTable);
+            int Level = Convert.ToInt32(CountTable);
 
             if (Level >= 50)
             {

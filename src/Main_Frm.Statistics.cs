@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Rubik_s_TimeR
 {
-    public partial class Main_Frm : System.Windows.Forms.Form
+    public partial class Main_Frm : Form
     {
         /// <summary>
         /// Clears the statistics and reloads them from the table named by the user followed by
@@ -559,18 +559,17 @@ namespace Rubik_s_TimeR
 
         private void Custom_Menu_Click(object sender, EventArgs e)
         {
-            string Itm, NA;
-            Itm = Convert.ToString(sender);
+            string Itm = Convert.ToString(sender);
             // When the text has no ": ", IndexOf returns -1, so the whole string is kept.
             // Otherwise the result starts after the colon and its space.
-            NA = Itm.Substring(Itm.IndexOf(": ") + 1).TrimStart();
+            string ThemeName = Itm.Substring(Itm.IndexOf(": ") + 1).TrimStart();
 
-            SelectColorCust(NA);
+            SelectColorCust(ThemeName);
             // The chosen theme name is applied first and then saved to CustomFile, replacing
             // whatever that file held before.
             using (StreamWriter FileExport = new StreamWriter(CustomFile))
             {
-                FileExport.Write(NA);
+                FileExport.Write(ThemeName);
             }
 
         }
@@ -627,12 +626,12 @@ namespace Rubik_s_TimeR
 
             // AppendText adds to the end of the export file, so this block must stay after all the
             // SqliteExport_Cmd calls. It writes "</ul>", then a blank line, then the footer text.
-            using (StreamWriter FileExport = System.IO.File.AppendText(dirDirectory + "\\Result-Rubiks-Timer\\" + fileName))
+            using (StreamWriter FileExport = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer\\" + fileName))
             {
                 FileExport.WriteLine("</ul>");
                 FileExport.WriteLine();
                 FileExport.WriteLine(FooterData);
-            };
+            }
 
             MessageBox.Show("File saved.", "Save File");
 

@@ -44,7 +44,7 @@ namespace Rubik_s_TimeR
             Users_Lst.Items.Clear();
             // Names hold only ASCII letters, so reading with the ANSI code page gives the same
             // text that AppendText wrote.
-            Users_Lst.Items.AddRange(File.ReadAllLines(FilesUsers, System.Text.Encoding.Default));
+            Users_Lst.Items.AddRange(File.ReadAllLines(FilesUsers, Encoding.Default));
             Users_Lst.Sorted = true;
         }
 
@@ -264,8 +264,7 @@ namespace Rubik_s_TimeR
                 // Windows file names cannot contain them, so 14:07:09 becomes 14_07_09. Other date
                 // separators pass through unchanged.
                 string files1 = DateTime.Now.ToString("d").Replace("/", "_") + "_" + DateTime.Now.ToString("HH:mm:ss").Replace(":", "_");
-                string files2;
-                files2 = files1;
+                string files2 = files1;
                 files1 += "_users.txt";
                 files2 += "_rubikstimer.db";
 
