@@ -1,11 +1,7 @@
-#region
-
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Rubik_s_TimeR.Properties;
-
-#endregion
 
 namespace Rubik_s_TimeR;
 

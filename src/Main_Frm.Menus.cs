@@ -906,8 +906,7 @@ namespace Rubik_s_TimeR
                 MessageBox.Show("There's no registered record!");
                 return;
             }
-            // Passing a folder path opens the folder in the shell, because UseShellExecute
-            // defaults to true on .NET Framework.
+            // ShellOpen hands the folder to the shell, which opens it in the file manager.
             ShellOpen(RecordsScrbl);
         }
     }

@@ -553,7 +553,7 @@ namespace Rubik_s_TimeR
 
         private void About_Mnu_Click(object sender, EventArgs e)
         {
-            // On .NET Framework, Process.Start with a URL opens it in the default browser.
+            // ShellOpen hands the URL to the default browser.
             ShellOpen("https://cubetimer.example");
         }
 

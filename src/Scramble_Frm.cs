@@ -48,7 +48,7 @@ namespace Rubik_s_TimeR
         readonly String Sound = Application.StartupPath + "\\cubem.wav";
         #endregion
 
-        #region StrucTure
+        #region Structure
         public Scramble_Frm()
         {
             InitializeComponent();

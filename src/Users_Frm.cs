@@ -16,7 +16,7 @@ namespace Rubik_s_TimeR
         private Thread SuppressData;
         public string TmpUserSelect;
         public string DatabaseFile = Application.StartupPath + "\\data\\rubikstimer.db";
-        #region Form "
+        #region Form
 
         public Users_Frm()
         {
@@ -154,7 +154,7 @@ namespace Rubik_s_TimeR
 
         #endregion
 
-        #region Action "
+        #region Action
         private void SupressUserData(object TmpUserSelect)
         {
             try
