@@ -1553,7 +1553,7 @@ namespace Rubik_s_TimeR
         /// This is async void, so the form load does not wait for the network. Failures end in the
         /// catch with no message, which opens the users window as a check with no update does.
         /// </summary>
-        private async void VerifyUPDT(string softName, int annoncE)
+        private async void VerifyUPDT(string softName, int annonce)
         {
             try
             {
@@ -1569,7 +1569,7 @@ namespace Rubik_s_TimeR
 
                 // Only a caller passing 1 gets a "no update" message. The load passes 0, so the
                 // check is silent.
-                if (annoncE == 1) MessageBox.Show("No update available.", softName);
+                if (annonce == 1) MessageBox.Show("No update available.", softName);
                 OpnUsers();
             }
             catch

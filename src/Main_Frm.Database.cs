@@ -120,42 +120,42 @@ namespace Rubik_s_TimeR
                 file.WriteLine(Middle4All);
             }
 
-            string Line01;
-            string Line02;
-            string Line03;
+            string ChartRows;
+            string Middle4All1;
+            string CubeCells;
 
             using (StreamReader classReader = new StreamReader(AppStart + "tmpch.ica"))
             {
-                Line01 = classReader.ReadToEnd();
+                ChartRows = classReader.ReadToEnd();
             }
             using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
-                file.WriteLine(Line01);
+                file.WriteLine(ChartRows);
             }
             using (StreamReader classReader = new StreamReader(AppStart + "conf\\middle-all1.txt"))
             {
-                Line02 = classReader.ReadToEnd();
+                Middle4All1 = classReader.ReadToEnd();
             }
             using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
-                file.WriteLine(Line02);
+                file.WriteLine(Middle4All1);
             }
             using (StreamReader classReader = new StreamReader(AppStart + "tmp.ica"))
             {
-                Line03 = classReader.ReadToEnd();
+                CubeCells = classReader.ReadToEnd();
             }
             using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
             {
                 file.WriteLine();
-                file.WriteLine(Line03 + "\n");
+                file.WriteLine(CubeCells + "\n");
             }
 
             // TotalTimePlay is a sum of milliseconds and the last field shows hundredths. 90061010
             // ms prints as "1d 01h 01m 01s 01ms".
             TimeSpan TimesTPlay = TimeSpan.FromMilliseconds(TotalTimePlay);
-            string answer01 = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
+            string PlayTimes = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
                    TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
 
             using (StreamWriter file = File.AppendText(dirDirectory + "\\Result-Rubiks-Timer" + "\\" + fileName))
@@ -163,7 +163,7 @@ namespace Rubik_s_TimeR
                 // Closes the row left open by the last cell or by the last "</tr><tr>".
                 file.WriteLine("</tr></tbody></table>\n");
                 file.WriteLine("<h2 class=\"c8\">" + value + "</h2>\n");
-                file.WriteLine("<h3 class=\"c9\">Total Play Times " + answer01 +"</h3>\n");
+                file.WriteLine("<h3 class=\"c9\">Total Play Times " + PlayTimes +"</h3>\n");
                 file.WriteLine("<h3 class=\"c10\">Total Record Count " + TotalRecordCount.ToString() + "</h3></br>\n");
             }
 
@@ -457,12 +457,12 @@ namespace Rubik_s_TimeR
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
                                 TimeSpan TimesTPlay = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
-                                string answer01 = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
+                                string PlayTimes = string.Format("{0:0}d {1:00h} {2:00m} {3:00s} {4:00ms}",
                                        TimesTPlay.Days, TimesTPlay.Hours, TimesTPlay.Minutes, TimesTPlay.Seconds, TimesTPlay.Milliseconds / 10);
                                 using (StreamWriter file = File.AppendText(DirSaveFile))
                                 {
                                     file.WriteLine("<h2>CUBE " + CubeSelectAffich_Lbl.Text + " Player " + Class_Var.UserSelect + "</h2>\n");
-                                    file.WriteLine("<p class=\"play-time\">Play Times <b>" + answer01 + "</b></p>"); //mili to h..
+                                    file.WriteLine("<p class=\"play-time\">Play Times <b>" + PlayTimes + "</b></p>"); //mili to h..
                                 }
                             }
                             break;
@@ -501,7 +501,7 @@ namespace Rubik_s_TimeR
                             if (Convert.ToString(reader[valueTable]) != "")
                             {
                                 TimeSpan Times = TimeSpan.FromMilliseconds(Convert.ToDouble(reader[valueTable]));
-                                string answer00 = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
+                                string AverageTime = string.Format("{0:00}:{1:00}:{2:00}.{3:00}",
                                                Times.Hours, Times.Minutes, Times.Seconds, Times.Milliseconds / 10);
                                 using (StreamWriter file = File.AppendText(DirSaveFile))
                                 {
@@ -509,7 +509,7 @@ namespace Rubik_s_TimeR
                                     // step 3.
                                     file.WriteLine("</ul>");
                                     file.WriteLine();
-                                    file.WriteLine("<p class=\"best-score\">Average <b>" + answer00 + "</b></p>\n");
+                                    file.WriteLine("<p class=\"best-score\">Average <b>" + AverageTime + "</b></p>\n");
                                 }
                             }
                             break;

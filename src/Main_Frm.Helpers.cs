@@ -58,7 +58,7 @@ namespace Rubik_s_TimeR
             Properties.Settings.Default.Save();
         }
 
-        private async void VerifyUPDT(string softName, int annoncE)
+        private async void VerifyUPDT(string softName, int annonce)
         {
             try
             {
@@ -70,7 +70,7 @@ namespace Rubik_s_TimeR
                 { AnnonceUpdate(softName); }
                 else
                 {
-                    if (annoncE == 1)
+                    if (annonce == 1)
                     { MessageBox.Show("No update available.", softName); }
                     OpnUsers();
                 }
